@@ -1,0 +1,7 @@
+namespace LantaRex.Droid.Activities
+{
+    public interface IGetsResultFromInputDialog
+    {
+        void TextEnteredInDialog(string textEntered);
+    }
+}

@@ -1,0 +1,212 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using LantaRex.BusinessLayer.MireniaParameters;
+using LantaRex.BusinessObjects;
+using LantaRex.BusinessLayer.MireniaRequests;
+using LantaRex.ServiceLayer.Local;
+using LantaRex.Shared;
+using LantaRex.Shared.Exceptions;
+
+namespace LantaRex.Presentation.Models
+{
+    /// <summary>
+    /// Form rows kept in step with the wrapped request. Lookups take the first row of a given
+    /// SelectionType, so each type should appear once, as InitializeFields adds them.
+    /// </summary>
+    public class RequestPresentationModel : List<RequestFieldPresentationModel>
+    {
+        private MireniaRequestInfo request;
+        private string requestCountry;
+        private ParameterHelper parameterHelper;
+
+
+        /// <summary>
+        /// Leaves the list empty and the request null. Every lookup needs its row to exist first.
+        /// </summary>
+        public RequestPresentationModel()
+        {
+            parameterHelper = new ParameterHelper(Storage.MireniaParameters);
+        }
+
+        public RequestPresentationModel(MireniaFlightQueryInfo query)
+        {
+            request = new MireniaRequestInfo();
+            parameterHelper = new ParameterHelper(Storage.MireniaParameters);
+            request = query.Request;
+            requestCountry = query.Request.DestinationCountry;
+            // Rows must exist before values are inserted. UpdateField looks rows up by type, and a
+            // missing row gives index -1, so the indexer throws.
+            InitializeFields();
+            InsertRequestValuesIntoPresentationModel(request);
+        }
+
+        /// <summary>
+        /// Only VisaValid, ResidenceValid and ReturnTicket change the request. Any other type just
+        /// refreshes the rows from the current request.
+        /// </summary>
+        internal void ToggleQuickSetting(SelectionType itemType)
+        {
+            var toggler = new MireniaRequestToggler(request);
+            if (itemType == SelectionType.VisaValid)
+            {
+                request = toggler.ToggleValidVisaStatus();
+
+            }
+            if (itemType == SelectionType.ResidenceValid)
+            {
+                request = toggler.ToggleValidResidence();
+            }
+            if (itemType == SelectionType.ReturnTicket)
+            {
+                request = toggler.ToggleReturnTicket();
+            }
+
+            this.InsertRequestValuesIntoPresentationModel(request);
+        }
+
+        /// <summary>
+        /// Stores the raw value, rebuilds the request from every row, then rewrites every row so
+        /// display text matches the new request. A type with no row throws
+        /// ArgumentOutOfRangeException.
+        /// </summary>
+        public void UpdateRequest(SelectionType selectionType, string returnValue)
+        {
+            RequestFieldPresentationModel itemToUpdate = this.FirstOrDefault(f => f.ItemType == selectionType);
+            int index = this.IndexOf(itemToUpdate);
+            this[index].ReturnValue = returnValue;
+            // All rows are parsed here, so a bad duration or visa type in any row throws, not only
+            // in the one just edited.
+            request = ToRequestObject();
+            this.InsertRequestValuesIntoPresentationModel(request);
+        }
+        private void UpdateField(SelectionType selectionType, string visibleValue, string returnValue)
+        {
+            RequestFieldPresentationModel itemToUpdate = this.FirstOrDefault(f => f.ItemType == selectionType);
+            int index = this.IndexOf(itemToUpdate);
+            this[index].ReturnValue = returnValue;
+            this[index].VisibleValue = visibleValue;
+        }
+
+        /// <summary>
+        /// Overwrites both values of every row. The three quick-setting rows get YES/NO text and an
+        /// empty return value; ToRequestObject never reads those rows. Null dates give null values.
+        /// </summary>
+        private void InsertRequestValuesIntoPresentationModel(MireniaRequestInfo request)
+        {
+            UpdateField(SelectionType.ReturnTicket, request.IsTicketValid() ? "YES" : "NO","");
+            UpdateField(SelectionType.ResidenceValid, request.IsResidenceValid() ? "YES" : "NO","");
+            UpdateField(SelectionType.VisaValid, request.IsVisaValid() ? "YES" : "NO","");
+            UpdateField(SelectionType.TravelPurpose, parameterHelper.GetDisplayValue(MireniaParameterType.Purpose, request.TravelPurpose), request.TravelPurpose );
+            UpdateField(SelectionType.DestinationReturnTicket, parameterHelper.GetDisplayValue(MireniaParameterType.HoldTicket, request.DestinationReturnTicket), request.DestinationReturnTicket);
+            // Must stay parseable as Int16, because ToRequestObject reads it back with
+            // Int16.Parse.
+            UpdateField(SelectionType.DurationOfStay, request.StayDuration.ToString(), request.StayDuration.ToString());
+            UpdateField(SelectionType.Nationality, request.Nationality, request.Nationality);
+            UpdateField(SelectionType.Residence, request.Residence, request.Residence);
+            UpdateField(SelectionType.BirthCountry, request.BirthCountry, request.BirthCountry);
+            UpdateField(SelectionType.PrimaryDocType, parameterHelper.GetDisplayValue(MireniaParameterType.PrimaryDocType,request.PrimaryTravelDocType), request.PrimaryTravelDocType);
+            UpdateField(SelectionType.PrimaryDocGroup, parameterHelper.GetDisplayValue(MireniaParameterType.PrimaryDocGroup, request.PrimaryTravelDocGroup), request.PrimaryTravelDocGroup);
+            UpdateField(SelectionType.PrimaryDocFeature, parameterHelper.GetDisplayValue(MireniaParameterType.PrimaryDocFeature,request.PrimaryTravelDocFeature), request.PrimaryTravelDocFeature);
+            UpdateField(SelectionType.PrimaryDocIssuer, request.PrimaryTravelDocIssuedBy, request.PrimaryTravelDocIssuedBy);
+            // Dates go out as "dd-MMM-yyyy" and come back through DateTime.TryParse in
+            // GetPossiblyNullDate.
+            UpdateField(SelectionType.PrimaryDocIssueDate, request.PrimaryTravelDocIssueDate?.ToString("dd-MMM-yyyy"),request.PrimaryTravelDocIssueDate?.ToString("dd-MMM-yyyy"));
+            UpdateField(SelectionType.PrimaryDocExpDate, request.PrimaryTravelDocExpiryDate?.ToString("dd-MMM-yyyy"),request.PrimaryTravelDocExpiryDate?.ToString("dd-MMM-yyyy"));
+            UpdateField(SelectionType.ResidenceDocType, parameterHelper.GetDisplayValue(MireniaParameterType.ResidentDocType, request.ResidenceTravelDocType), request.ResidenceTravelDocType);
+            UpdateField(SelectionType.DestinationVisa, parameterHelper.GetDisplayValue(MireniaParameterType.DestinationVisa,request.DestinationVisa), request.DestinationVisa);
+            UpdateField(SelectionType.DestinationVisaCOI, request.DestinationVisaIssuedBy, request.DestinationVisaIssuedBy);
+            // The enum name is stored so Enum.Parse can read it back.
+            UpdateField(SelectionType.DestinationVisaType, request.DestinationVisaType.ToString(), request.DestinationVisaType.ToString());
+            UpdateField(SelectionType.DestinationVisaExpiryDate, request.DestinationVisaExpiryDate?.ToString("dd-MMM-yyyy"),request.DestinationVisaExpiryDate?.ToString("dd-MMM-yyyy"));
+            UpdateField(SelectionType.SecondaryDocumentType, parameterHelper.GetDisplayValue(MireniaParameterType.SecondaryDocType, request.SecondaryDocumentType), request.SecondaryDocumentType);
+        }
+
+
+        /// <summary>
+        /// Writes each row's ReturnValue onto the stored request and returns it. A missing row
+        /// throws UnmappedSelectionException.
+        /// </summary>
+        public MireniaRequestInfo ToRequestObject()
+        {
+            var request = this.request;
+            request.TravelPurpose = GetValue(SelectionType.TravelPurpose);
+            request.DestinationReturnTicket = GetValue(SelectionType.DestinationReturnTicket);
+            // "30" gives 30. Text outside -32768..32767 throws OverflowException, other
+            // non-numbers throw FormatException, and null throws ArgumentNullException.
+            request.StayDuration = Int16.Parse(GetValue(SelectionType.DurationOfStay));
+            request.Nationality = GetValue(SelectionType.Nationality);
+            request.Residence = GetValue(SelectionType.Residence);
+            request.BirthCountry = GetValue(SelectionType.BirthCountry);
+            request.PrimaryTravelDocType = GetValue(SelectionType.PrimaryDocType);
+            request.PrimaryTravelDocGroup = GetValue(SelectionType.PrimaryDocGroup);
+            request.PrimaryTravelDocFeature = GetValue(SelectionType.PrimaryDocFeature);
+            request.PrimaryTravelDocIssuedBy = GetValue(SelectionType.PrimaryDocIssuer);
+            request.PrimaryTravelDocIssueDate =GetPossiblyNullDate(SelectionType.PrimaryDocIssueDate);
+            request.PrimaryTravelDocExpiryDate =GetPossiblyNullDate(SelectionType.PrimaryDocExpDate);
+            request.ResidenceTravelDocType = GetValue(SelectionType.ResidenceDocType);
+            request.DestinationVisa = GetValue(SelectionType.DestinationVisa);
+            request.DestinationVisaIssuedBy = GetValue(SelectionType.DestinationVisaCOI);
+            // Text that is not a member name or number of MireniaVisaType throws
+            // ArgumentException.
+            request.DestinationVisaType = (MireniaVisaType)(Enum.Parse(typeof(MireniaVisaType), GetValue(SelectionType.DestinationVisaType)));
+            request.DestinationVisaExpiryDate = GetPossiblyNullDate(SelectionType.DestinationVisaExpiryDate);
+            request.SecondaryDocumentType = GetValue(SelectionType.SecondaryDocumentType);
+            return request;
+        }
+
+        /// <summary>
+        /// Null, empty or unparseable text gives null instead of throwing. Parsing uses the current
+        /// culture.
+        /// </summary>
+        private DateTime? GetPossiblyNullDate(SelectionType type)
+        {
+            bool success = DateTime.TryParse(GetValue(type), out DateTime result);
+            if (success)
+            {
+                return result;
+            }
+            return null;
+
+        }
+
+        private string GetValue(SelectionType type)
+        {
+            var item = this.FirstOrDefault(f => f.ItemType == type);
+            if (item == null)
+            {
+                throw new UnmappedSelectionException();
+            }
+            return item.ReturnValue;
+        }
+
+        /// <summary>
+        /// Row order here is display order. Duration "1" and visa type "NotSet" keep the parses in
+        /// ToRequestObject valid before real values arrive.
+        /// </summary>
+        private void InitializeFields()
+        {
+            this.Add(new RequestFieldPresentationModel(SelectionType.VisaValid, "Valid visa for destination?", "", "NO"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.ResidenceValid, "Valid resident of destination?", "", "NO"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.ReturnTicket, "Has return ticket?", "", "NO"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.TravelPurpose, "Travel Purpose", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationReturnTicket, "Return Ticket", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.DurationOfStay, "Duration of Stay", "", "1"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.Nationality, "Nationality", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.Residence, "Residence", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.BirthCountry, "Birth Country", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocType, "Primary Doc Type", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocGroup, "Primary Doc Group", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocFeature, "Primary Doc Feature", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocIssuer, "Primary Doc Country of Issue", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocIssueDate, "Primary Doc Issue Date", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocExpDate, "Primary Doc Expiration Date", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.ResidenceDocType, "Residency Doc Type", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationVisa, "Destination Visa", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationVisaCOI, "Visa Country of Issue", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationVisaType, "Visa Type", "", "NotSet"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationVisaExpiryDate, "Visa Expiration Date", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.SecondaryDocumentType, "Secondary Doc Type", "", ""));
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Threading.Tasks;
+using LantaRex.BusinessObjects;
+using LantaRex.ServiceLayer.Local;
+using LantaRex.Shared;
+
+namespace LantaRex.ServiceLayer
+{
+    public class CountryDB : BaseDB
+    {
+        /// <summary>
+        /// Returns the cached countries unless a refresh is forced or the cache is null or empty.
+        /// The fetched list is not stored here.
+        /// </summary>
+        public async Task<CountryList> GetCountries(bool shouldForceRefresh)
+        {
+            var cachedCountriesExist = Storage.Countries != null && Storage.Countries.Count > 0;
+
+            if (!shouldForceRefresh && cachedCountriesExist)
+            {
+                return Storage.Countries;
+            }
+
+            var returnCountries = new CountryList();
+            var json = await GetDataAsync("api/countries/");
+
+            return JsonSerialization.Deserialize<CountryList>(json);
+        }
+
+        /// <summary>
+        /// Storage.Countries must already be set, because it is not loaded here. The match is exact
+        /// and case-sensitive, with an empty string when nothing matches.
+        /// </summary>
+        public string ConvertToTwoLetterCode(string iataString)
+        {
+            var countryRecord = Storage.Countries.FirstOrDefault(c => c.ThreeLetterCode.Equals(iataString));
+            return countryRecord != null ? countryRecord.TwoLetterCode : string.Empty;
+        }
+    }
+}
