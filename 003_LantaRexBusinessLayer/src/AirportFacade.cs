@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using LantaRex.BusinessObjects;
 using LantaRex.ServiceLayer;
 using LantaRex.ServiceLayer.Local;
+using LantaRex.Shared.Exceptions;
 
 namespace LantaRex.BusinessLayer
 {

@@ -6,11 +6,10 @@ using System.Text;
 using System.Threading.Tasks;
 using LantaRex.BusinessLayer.MireniaRequests;
 using LantaRex.BusinessObjects;
-using LantaRex.BusinessObjects.Settings;
 using LantaRex.ServiceLayer;
 using LantaRex.Shared;
 using LantaRex.Shared.Exceptions;
-using LantaRex.ServiceLayer.Local.Storage;
+using LantaRex.ServiceLayer.Local;
 using LantaRex.BusinessLayer.Itineraries;
 
 namespace LantaRex.BusinessLayer
@@ -40,12 +39,12 @@ namespace LantaRex.BusinessLayer
         /// </summary>
         private static MireniaRequestInfo InsertDefaultsFromSettingsIntoRequest(MireniaRequestInfo request, SettingsList settingsList)
         {
-            Int16 settingsDefaultStayDuration = (Int16)settingsList.GetSettingValue<int>(SettingType.StayDuration_Int32);
-            string settingsCompanyCode = settingsList.GetSettingValue<string>(SettingType.CompanyCode_String);
-            bool settingsRequestsTravelDocIssuer = settingsList.GetSettingValue<bool>(SettingType.shouldPopulateTravelDocumentIssuedBy_Bool);
-            bool settingsRequestsResidenceBasedOnNationality = settingsList.GetSettingValue<bool>(SettingType.shouldPopulateResidenceBasedOnNationality_Bool);
-            bool settingsRequestsBirthCountryBasedOnNationality = settingsList.GetSettingValue<bool>(SettingType.shouldPopulateBirthCountryBasedOnNationality_Bool);
-            string settingsDefaultTravelReason = settingsList.GetSettingValue<string>(SettingType.TravelReason_String);
+            Int16 settingsDefaultStayDuration = (Int16)settingsList.GetSettingValue<int>(SettingType.DefaultDurationOfStayForOneWayItineraries);
+            string settingsCompanyCode = settingsList.GetSettingValue<string>(SettingType.OperatingCarrier);
+            bool settingsRequestsTravelDocIssuer = settingsList.GetSettingValue<bool>(SettingType.UseNationalityForIssueCountry);
+            bool settingsRequestsResidenceBasedOnNationality = settingsList.GetSettingValue<bool>(SettingType.UseNationalityForResidence);
+            bool settingsRequestsBirthCountryBasedOnNationality = settingsList.GetSettingValue<bool>(SettingType.UseNationalityForBirthCountry);
+            string settingsDefaultTravelReason = settingsList.GetSettingValue<string>(SettingType.DefaultTravelPurpose);
 
 
             if (!request.StayDuration.HasValue)
@@ -226,7 +225,7 @@ namespace LantaRex.BusinessLayer
         {
             // Only documents usable as a primary document are accepted; a pure secondary document
             // or a visa throws before any request is touched.
-            if (docType.ApplicableAs != MireniaDocTypeApplicableAs.PrimaryDocument && docType.ApplicableAs != MireniaDocTypeApplicableAs.PrimaryAndSecondaryDocument)
+            if (docType.ApplicableAs != MireniaDocTypeApplicableAs.Primary && docType.ApplicableAs != MireniaDocTypeApplicableAs.PrimaryOrSecondary)
             {
                 throw new InvalidDocTypeException();
             }
@@ -248,7 +247,7 @@ namespace LantaRex.BusinessLayer
             foreach (var request in requests)
             {
                 MireniaFlightQueryInfo fq = new MireniaFlightQueryInfo();
-                fq.Flight.Company.ThreeLetterCode = request.CompanyCode;
+                fq.Flight.Company.TwoLetterCode = request.CompanyCode;
                 fq.Request = request;
                 queryList.Add(fq);
             }
@@ -273,7 +272,7 @@ namespace LantaRex.BusinessLayer
         {
             // Any type except a pure primary document passes, including documents usable as both
             // primary and secondary. An unrecognized scan throws from the lookup itself.
-            if (GetDocTypeFromCapturedDocument(mrzInfo).ApplicableAs == MireniaDocTypeApplicableAs.PrimaryDocument)
+            if (GetDocTypeFromCapturedDocument(mrzInfo).ApplicableAs == MireniaDocTypeApplicableAs.Primary)
             {
                 throw new InvalidDocTypeException("The scanned document is not a valid secondary document.");
             }
@@ -295,10 +294,10 @@ namespace LantaRex.BusinessLayer
         private static MireniaRequestInfo InsertSecondaryDocumentIntoRequest(MireniaRequestInfo request, MrzScanInfo mrzInfo, string iataDestinationVisaWasScannedFor)
         {
             RegulaDocTypeInfo scannedRegulaDocType = new RegulaDocTypeInfo(mrzInfo.DocTypeID, mrzInfo.DocName);
-            MireniaDocTypeInfo mireniaDocType = Storage.DocTypeMappings.GetMireniaType(scannedRegulaDocType);
+            MireniaDocTypeInfo mireniaDocType = GetDocTypeFromCapturedDocument(mrzInfo);
             // A secondary-only document always goes to the final destination, whichever airport it
             // was scanned for.
-            if ((iataDestinationVisaWasScannedFor == request.DestinationAirport) || (mireniaDocType.ApplicableAs == MireniaDocTypeApplicableAs.SecondaryDocumentOnly))
+            if ((iataDestinationVisaWasScannedFor == request.DestinationAirport) || (mireniaDocType.ApplicableAs == MireniaDocTypeApplicableAs.Residency))
             {
                 //secondary doc was scanned for destination, fill final destination visa details and return.
                 request = AddSecondaryDocToFinalDestination(request, mrzInfo);
@@ -362,14 +361,14 @@ namespace LantaRex.BusinessLayer
             // judge.
             request.Transits[index].VisaStatus = "ValidVisa";
             request.Transits[index].VisaIssuedBy = CountryFacade.ConvertToTwoLetterCode(mrzInfo.CountryOfIssue);
-            request.Transits[index].VisaExpiryDate = mrzInfo.Expiry;
+            request.Transits[index].VisaExpiryDate = mrzInfo.Expiry == DateTime.MinValue ? (DateTime?)null : mrzInfo.Expiry;
             MireniaVisaType visaType;
             //It's ok to send an invalid visa type through mirenia because we don't yet know which visa type it is (e.g. multiple entry) so we send a default value
             //of 1, but this is a two-char field capable of containing more than one value....
             if (Enum.TryParse<MireniaVisaType>(mrzInfo.VisaType, out visaType))
                 request.Transits[index].VisaType = visaType;
             else
-                request.Transits[index].VisaType = MireniaVisaType.SingleEntry;
+                request.Transits[index].VisaType = MireniaVisaType.VVV;
             return request;
         }
 
@@ -485,7 +484,7 @@ namespace LantaRex.BusinessLayer
             return await db.GetMappingsForDocTypeScans(shouldForceRefresh);
         }
 
-        public static async Task<List<MireniaParameters>> GetAllMireniaParameters(bool shouldForceRefresh)
+        public static async Task<List<BusinessObjects.MireniaParameters>> GetAllMireniaParameters(bool shouldForceRefresh)
         {
             MireniaDB db = new MireniaDB();
             return await db.GetAllMireniaParameters(shouldForceRefresh);

@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using LantaRex.BusinessObjects;
 using LantaRex.ServiceLayer;
-using LantaRex.ServiceLayer.Local.Storage;
+using LantaRex.ServiceLayer.Local;
 
 namespace LantaRex.BusinessLayer
 {

@@ -168,7 +168,7 @@ namespace LantaRex.BusinessObjects
 				return false;
 			}
 
-			if ( destinationVisaType == MireniaVisaType.None )
+			if ( destinationVisaType == MireniaVisaType.NotSet )
 			{
 				return false;
 			}

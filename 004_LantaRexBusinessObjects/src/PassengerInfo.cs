@@ -66,7 +66,7 @@ namespace LantaRex.BusinessObjects
 
 		public bool WasMireniaAutocheckRun { get; set; } = false;
 
-		public MireniaResult AutocheckResult { get; set; } = MireniaResult.Unchecked;
+		public MireniaResult AutocheckResult { get; set; } = MireniaResult.NotSet;
 
 		public string AutocheckMessage { get; set; } = string.Empty;
 
@@ -105,13 +105,13 @@ namespace LantaRex.BusinessObjects
 			{
 				if (title.Equals("MR", StringComparison.OrdinalIgnoreCase))
 				{
-					Gender = Shared.Gender.Male.ToString();
+					Gender = Shared.Gender.Male.ToString().Substring(0, 1);
 				}
 				else if (title.Equals("MS", StringComparison.OrdinalIgnoreCase) ||
 					title.Equals("MRS", StringComparison.OrdinalIgnoreCase) ||
 					title.Equals("MISS", StringComparison.OrdinalIgnoreCase))
 				{
-					Gender = Shared.Gender.Female.ToString();
+					Gender = Shared.Gender.Female.ToString().Substring(0, 1);
 				}
 			}
 		}

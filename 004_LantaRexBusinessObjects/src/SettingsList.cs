@@ -24,25 +24,25 @@ namespace LantaRex.BusinessObjects
 
 			AddRange(new List<SettingsInfo>
 			{
-				new SettingsInfo(SettingType.BackgroundImage, JsonSerialization.Serialize("")),
-				new SettingsInfo(SettingType.BackgroundImageTransparency, JsonSerialization.Serialize(1)),
-				new SettingsInfo(SettingType.CompanyLogo, JsonSerialization.Serialize("")),
-				new SettingsInfo(SettingType.CountdownEnabled, JsonSerialization.Serialize(true)),
-				new SettingsInfo(SettingType.TopMostForm, JsonSerialization.Serialize(true)),
+				new SettingsInfo(SettingType.DeparturePort, JsonSerialization.Serialize("")),
+				new SettingsInfo(SettingType.DefaultDurationOfStayForOneWayItineraries, JsonSerialization.Serialize(1)),
+				new SettingsInfo(SettingType.OperatingCarrier, JsonSerialization.Serialize("")),
+				new SettingsInfo(SettingType.UseNationalityForIssueCountry, JsonSerialization.Serialize(true)),
+				new SettingsInfo(SettingType.UseNationalityForBirthCountry, JsonSerialization.Serialize(true)),
 
-				new SettingsInfo(SettingType.HideIssuesOnScan, JsonSerialization.Serialize(true)),
+				new SettingsInfo(SettingType.UseNationalityForResidence, JsonSerialization.Serialize(true)),
 
-				new SettingsInfo(SettingType.DefaultEndDestinationType, JsonSerialization.Serialize("vacation")),
-				new SettingsInfo(SettingType.NumericalPadEnabled, JsonSerialization.Serialize(true)),
-				new SettingsInfo(SettingType.PrintResultsOnScan, JsonSerialization.Serialize(false)),
-				new SettingsInfo(SettingType.ShowOntoFlightOnVisaCheckResultsWindow, JsonSerialization.Serialize(true)),
-				new SettingsInfo(SettingType.ShowPassengerFlightDirectionOnVisaCheckResultsWindow, JsonSerialization.Serialize(true)),
-				new SettingsInfo(SettingType.LanguageID, JsonSerialization.Serialize(Language.English)),
+				new SettingsInfo(SettingType.DefaultTravelPurpose, JsonSerialization.Serialize("vacation")),
+				new SettingsInfo(SettingType.AutoSubmit, JsonSerialization.Serialize(true)),
+				new SettingsInfo(SettingType.AutoShowDetailsForResult, JsonSerialization.Serialize(false)),
+				new SettingsInfo(SettingType.ConfirmSecondaryScans, JsonSerialization.Serialize(true)),
+				new SettingsInfo(SettingType.ConfirmPrimaryScans, JsonSerialization.Serialize(true)),
+				new SettingsInfo(SettingType.Language, JsonSerialization.Serialize(Language.English)),
 				// button control in users -> settings screen
-				new SettingsInfo(SettingType.ClearMireniaCache, "Tap here to refresh cache"),
+				new SettingsInfo(SettingType.RefreshCache, "Tap here to refresh cache"),
 
 				new SettingsInfo(SettingType.ScannerMode, JsonSerialization.Serialize(ScannerMode.ExternalOnly), show),
-				new SettingsInfo(SettingType.FullScreenMode, JsonSerialization.Serialize(false), show)
+				new SettingsInfo(SettingType.DebugScans, JsonSerialization.Serialize(false), show)
 			});
 		}
 		#endregion
@@ -69,9 +69,9 @@ namespace LantaRex.BusinessObjects
 			int docDest;
 			// A numeric stored value is an older enum form that no longer deserialises; it is
 			// reset to "vacation".
-			if (int.TryParse(GetSettingValue<string>(SettingType.DefaultEndDestinationType), out docDest))
+			if (int.TryParse(GetSettingValue<string>(SettingType.DefaultTravelPurpose), out docDest))
 			{
-				PutSettingValue(SettingType.DefaultEndDestinationType, JsonConvert.SerializeObject("vacation"));
+				PutSettingValue(SettingType.DefaultTravelPurpose, JsonConvert.SerializeObject("vacation"));
 			}
 		}
 

@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using LantaRex.BusinessObjects;
 using LantaRex.ServiceLayer.Local;
 using LantaRex.Shared;
+using LantaRex.Shared.Exceptions;
 
 namespace LantaRex.ServiceLayer
 {
@@ -29,12 +30,12 @@ namespace LantaRex.ServiceLayer
 
         /// <summary>
         /// Storage.Countries must already be set, because it is not loaded here. The match is exact
-        /// and case-sensitive, with an empty string when nothing matches.
+        /// and case-sensitive; a code with no country raises CountryNotFoundForIataCodeException.
         /// </summary>
         public string ConvertToTwoLetterCode(string iataString)
         {
             var countryRecord = Storage.Countries.FirstOrDefault(c => c.ThreeLetterCode.Equals(iataString));
-            return countryRecord != null ? countryRecord.TwoLetterCode : string.Empty;
+            return countryRecord != null ? countryRecord.TwoLetterCode : throw new CountryNotFoundForIataCodeException(iataString);
         }
     }
 }

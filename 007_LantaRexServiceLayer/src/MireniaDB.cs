@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using LantaRex.BusinessObjects;
 using LantaRex.ServiceLayer.Local;
 using LantaRex.Shared;
+using LantaRex.Shared.Exceptions;
 
 namespace LantaRex.ServiceLayer
 {
@@ -38,7 +39,7 @@ namespace LantaRex.ServiceLayer
 
             var json = await PostDataAsync("api/mirenia/", serialization);
 
-            return JsonSerialization.Deserialize<MireniaResponseInfo>(json);
+            return JsonSerialization.Deserialize<MireniaResponseInfo>(json) ?? throw new NullMireniaResponseException();
         }
 
         public async Task<MireniaQueryList> GetMireniaFlightQueryList(PassengerFilterCriteria filterCriteria)

@@ -1,6 +1,8 @@
 using System;
 using System.Threading.Tasks;
 using LantaRex.BusinessObjects;
+using LantaRex.ServiceLayer.Base;
+using LantaRex.ServiceLayer.Local;
 using LantaRex.Shared;
 
 namespace LantaRex.ServiceLayer
@@ -47,6 +49,20 @@ namespace LantaRex.ServiceLayer
         {
             var json = await GetDataAsync("api/users/delete/" + userEmail);
             return JsonSerialization.Deserialize<bool>(json);
+        }
+
+        /// <summary>
+        /// Forgets the signed-in user, in memory and on the device.
+        /// </summary>
+        public void RemoveLoggedInUserInfo()
+        {
+            CurrentUser.DeleteCurrentUser();
+            Storage.User = null;
+        }
+
+        public void SetCurrentLoggedInUser(UserInfo user)
+        {
+            CurrentUser.SaveCurrentUser(user);
         }
     }
 }

@@ -21,7 +21,7 @@ namespace LantaRex.BusinessLayer.MireniaImplementationRules
         {
             var newRequest = new MireniaRequestInfo();
             request.PassportSeries = GetSeriesNumberFromDocNumber(mrz.DocNumber);
-            request.PrimaryTravelDocExpiryDate = mrz.Expiry;
+            request.PrimaryTravelDocExpiryDate = mrz.Expiry == DateTime.MinValue ? (DateTime?)null : mrz.Expiry;
             request.PrimaryTravelDocIssuedBy = CountryFacade.ConvertToTwoLetterCode(mrz.CountryOfIssue);
             request.PrimaryTravelDocFeature = "MRD";
             return UseIssueCountryIfNationalityIsEmpty(request);

@@ -114,7 +114,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
         {
             // Every request starts with no visa, matching the state ToggleValidVisaStatus clears
             // back to.
-            return new MireniaRequestInfo() { MireniaSection = MireniaDataSection.Origin, DestinationVisa = "NoVisa", DestinationVisaType = MireniaVisaType.NoVisaRequired };
+            return new MireniaRequestInfo() { MireniaSection = MireniaDataSection.PassportVisa, DestinationVisa = "NoVisa", DestinationVisaType = MireniaVisaType.NotSet };
         }
     }
 }

@@ -61,7 +61,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
         private void ChangeVisaDetailsToValid()
         {
             newRequest.DestinationVisa = "ValidVisa";
-            newRequest.DestinationVisaType = MireniaVisaType.Single;
+            newRequest.DestinationVisaType = MireniaVisaType.VVV;
             // The expiry is set to the time of the toggle, not to any date read from a document.
             newRequest.DestinationVisaExpiryDate = DateTime.UtcNow;
             newRequest.DestinationVisaIssuedBy = newRequest.DestinationCountry;
@@ -71,7 +71,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
         {
             // These values match the defaults set by MireniaRequestConverter for a new request.
             newRequest.DestinationVisa = "NoVisa";
-            newRequest.DestinationVisaType = MireniaVisaType.NoVisaRequired;
+            newRequest.DestinationVisaType = MireniaVisaType.NotSet;
             newRequest.DestinationVisaExpiryDate = null;
             newRequest.DestinationVisaIssuedBy = "";
         }

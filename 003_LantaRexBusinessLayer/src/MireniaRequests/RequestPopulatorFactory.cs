@@ -12,11 +12,11 @@ namespace LantaRex.BusinessLayer.MireniaRequests
         /// </summary>
         public static IPopulateRequests GetPopulator(MireniaDocTypeInfo docType, MrzScanInfo mrz)
         {
-            if (docType.ApplicableAs == MireniaDocTypeApplicableAs.PrimaryTravelDocument)
+            if (docType.ApplicableAs == MireniaDocTypeApplicableAs.Primary)
                 return new PrimaryDocumentPopulator(docType, mrz);
-            if (docType.ApplicableAs == MireniaDocTypeApplicableAs.PrimaryOrSecondaryDocument)
+            if (docType.ApplicableAs == MireniaDocTypeApplicableAs.PrimaryOrSecondary)
                 return new PrimaryOrSecondaryDocumentPopulator(docType, mrz);
-            if (docType.ApplicableAs == MireniaDocTypeApplicableAs.ResidencePermit)
+            if (docType.ApplicableAs == MireniaDocTypeApplicableAs.Residency)
                 return new ResidencyDocumentPopulator(docType, mrz);
             if (docType.ApplicableAs == MireniaDocTypeApplicableAs.Visa)
                 return new VisaDocumentPopulator(docType, mrz);

@@ -24,7 +24,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
             var newRequest = new MireniaRequestInfo();
             newRequest = request;
             newRequest.DestinationVisa = "ValidVisa";
-            newRequest.DestinationVisaExpiryDate = mrz.Expiry;
+            newRequest.DestinationVisaExpiryDate = mrz.Expiry == DateTime.MinValue ? (DateTime?)null : mrz.Expiry;
             newRequest.DestinationVisaIssuedBy =  CountryFacade.ConvertToTwoLetterCode(mrz.CountryOfIssue);
             newRequest = SetVisaType(newRequest);
             // Runs last so its fixed issuer replaces the one converted from the MRZ.
@@ -37,7 +37,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
             // A missing visa type or one that does not parse falls back to Single.
             if (String.IsNullOrEmpty(mrz.VisaType))
             {
-                newRequest.DestinationVisaType = MireniaVisaType.Single;
+                newRequest.DestinationVisaType = MireniaVisaType.VVV;
                 return newRequest;
             }
             // Parsing is case-sensitive and must match the enum names. A numeric string also
@@ -48,7 +48,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
             }
             else
             {
-                newRequest.DestinationVisaType = MireniaVisaType.Single;
+                newRequest.DestinationVisaType = MireniaVisaType.VVV;
             }
             return newRequest;
         }

@@ -179,7 +179,7 @@ namespace LantaRex.ServiceLayer.Local
             {
                 var Mapping = new RegulaToMireniaMappingInfo();
                 var kvDictionary = JsonSerialization.Deserialize<KeyValuePair<RegulaDocTypeInfo, MireniaDocTypeInfo>[]>(
-                    AppSettings.GetValueOrDefault(docTypeMappingsKey, docTypeMappingsValue));
+                    AppSettings.GetValueOrDefault(docTypeMappingsKey, docTypeMappingsValue)) ?? new KeyValuePair<RegulaDocTypeInfo, MireniaDocTypeInfo>[0];
                 // ToDictionary throws if two stored pairs have equal keys.
                 var dictionary = kvDictionary.ToDictionary(kv => kv.Key, kv => kv.Value);
                 Mapping.Mappings = dictionary;
