@@ -30,12 +30,13 @@ namespace LantaRex.ServiceLayer
 
         /// <summary>
         /// Storage.Countries must already be set, because it is not loaded here. The match is exact
-        /// and case-sensitive; a code with no country raises CountryNotFoundForIataCodeException.
+        /// and case-sensitive; an empty code gives an empty string, and a code with no country
+        /// raises CountryNotFoundForIataCodeException.
         /// </summary>
         public string ConvertToTwoLetterCode(string iataString)
         {
             var countryRecord = Storage.Countries.FirstOrDefault(c => c.ThreeLetterCode.Equals(iataString));
-            return countryRecord != null ? countryRecord.TwoLetterCode : throw new CountryNotFoundForIataCodeException(iataString);
+            return countryRecord != null ? countryRecord.TwoLetterCode : string.IsNullOrEmpty(iataString) ? string.Empty : throw new CountryNotFoundForIataCodeException(iataString);
         }
     }
 }
