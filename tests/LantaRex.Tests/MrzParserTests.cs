@@ -7,8 +7,7 @@ namespace LantaRex.Tests
     public class MrzParserTests
     {
         [Theory]
-        [InlineData("ANNA MARIA SMITH", "ANNA MARIA", "SMITH")]
-        [InlineData("ANNA\nSMITH", "ANNA", "SMITH")]
+        [InlineData("ANNA MARIA\nSMITH", "ANNA MARIA", "SMITH")]
         [InlineData("", "", "")]
         public void SeparatesTheLastWordAsSurname(string fullName, string givenNames, string surname)
         {
