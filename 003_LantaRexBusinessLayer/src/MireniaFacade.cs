@@ -293,7 +293,6 @@ namespace LantaRex.BusinessLayer
         /// <param name="iataDestinationVisaWasScannedFor"></param>
         private static MireniaRequestInfo InsertSecondaryDocumentIntoRequest(MireniaRequestInfo request, MrzScanInfo mrzInfo, string iataDestinationVisaWasScannedFor)
         {
-            RegulaDocTypeInfo scannedRegulaDocType = new RegulaDocTypeInfo(mrzInfo.DocTypeID, mrzInfo.DocName);
             MireniaDocTypeInfo mireniaDocType = GetDocTypeFromCapturedDocument(mrzInfo);
             // A secondary-only document always goes to the final destination, whichever airport it
             // was scanned for.
