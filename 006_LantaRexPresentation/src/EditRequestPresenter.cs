@@ -37,16 +37,16 @@ namespace LantaRex.Presentation
         {
             // Quick-setting items toggle in place and need no dialog, so the list is redrawn
             // straight away.
-            if(selectedField.ItemType == SelectionType.CheckedED || 
-                selectedField.ItemType == SelectionType.CheckedIN || 
-                selectedField.ItemType == SelectionType.NoMatchingDocumentOnFile)
+            if(selectedField.ItemType == SelectionType.QuickValidVisa || 
+                selectedField.ItemType == SelectionType.QuickValidResident || 
+                selectedField.ItemType == SelectionType.QuickReturnTicket)
             {
                 fields.ToggleQuickSetting(selectedField.ItemType);
                 view.UpdateFields(fields);
             }
-            else if(selectedField.ItemType == SelectionType.DatedFrom || 
-                selectedField.ItemType == SelectionType.DatedTo || 
-                    selectedField.ItemType == SelectionType.ExpiredOn)
+            else if(selectedField.ItemType == SelectionType.PrimaryDocIssueDate || 
+                selectedField.ItemType == SelectionType.PrimaryDocExpiry || 
+                    selectedField.ItemType == SelectionType.VisaExpiry)
             {
                 view.OpenDateSelectionDialog(selectedField.ItemType);
             }

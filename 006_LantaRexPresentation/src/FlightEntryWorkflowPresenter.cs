@@ -64,12 +64,12 @@ namespace LantaRex.Presentation
         }
 
         /// <summary>
-        /// The handler is async void, but RunQuery and OpenFlightSelectionScreen are not awaited,
-        /// so their exceptions are not caught here.
+        /// The handler is async void, so RunQuery and OpenFlightSelectionScreen report their
+        /// errors to the view themselves.
         /// </summary>
         public async void ButtonSelected(FlightWorkflowSelection key)
         {
-            if(key == FlightWorkflowSelection.ScanBoardingPass)
+            if(key == FlightWorkflowSelection.ScanBP)
             {
                 view.OpenBoardingPassScanner();
             }
@@ -79,10 +79,26 @@ namespace LantaRex.Presentation
             }
             else if(key == FlightWorkflowSelection.RunQuery)
             {
-                RunQuery();
+                await ShowErrorsOf(RunQuery());
             } else if(key == FlightWorkflowSelection.FlightList)
             {
-                OpenFlightSelectionScreen();
+                await ShowErrorsOf(OpenFlightSelectionScreen());
+            }
+        }
+
+        private async Task ShowErrorsOf(Task action)
+        {
+            try
+            {
+                await action;
+            }
+            catch (Exception e)
+            {
+                view.ShowError(e.Message);
+            }
+            finally
+            {
+                view.HideLoading();
             }
         }
 
@@ -268,7 +284,7 @@ namespace LantaRex.Presentation
             // runs with an empty port and the messages leave the port out.
             SettingsList settings = SettingsFacade.GenerateSettingsListForThisDevice();
 
-            string defaultPort = settings.GetSettingValue<string>(SettingType.DefaultPort);
+            string defaultPort = settings.GetSettingValue<string>(SettingType.DeparturePort);
 
             FlightList potentialMatches = await FlightFacade.GetFuzzyPotentialMatchesBasedOnFirstAndLastNameOnly(lastName, firstName, defaultPort);
             if(potentialMatches != null && potentialMatches.Count > 0)

@@ -120,6 +120,7 @@ namespace LantaRex.Presentation
                 view.UpdatePastFlights(new List<FlightListItemPresentationModel>());
                 view.UpdateTodaysFlights(new List<FlightListItemPresentationModel>());
                 view.UpdateUpcomingFlights(new List<FlightListItemPresentationModel>());
+                return;
             }
             // The past, today and upcoming split compares the date part of the UTC departure with
             // the device's local date, so flights near midnight can fall into a neighbouring tab.
@@ -145,8 +146,8 @@ namespace LantaRex.Presentation
             }
             catch(UnauthorizedAccessException)
             {
-                // An auth failure here returns the flights converted so far and does not log the
-                // user out.
+                // An auth failure here returns the flights converted so far.
+                UserFacade.LogOut();
                 view.ShowErrorAndLogOut();
             }
             return presentableFlights;

@@ -100,8 +100,8 @@ namespace LantaRex.Presentation
 
             // Secondary documents such as permits are rejected here because they cannot act as the
             // primary document of a query.
-            if ((lastCapturedDocType.ApplicableAs != MireniaDocTypeApplicableAs.Passport)
-                && (lastCapturedDocType.ApplicableAs != MireniaDocTypeApplicableAs.Visa))
+            if ((lastCapturedDocType.ApplicableAs != MireniaDocTypeApplicableAs.Primary)
+                && (lastCapturedDocType.ApplicableAs != MireniaDocTypeApplicableAs.PrimaryOrSecondary))
                 {
                     view.ShowError("Scanned document was not a valid primary document. Please scan a valid primary document.");
                     return;

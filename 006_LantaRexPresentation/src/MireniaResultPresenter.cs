@@ -60,8 +60,8 @@ namespace LantaRex.Presentation
         private void DetermineAutoSubmitSettings()
         {
             SettingsList userSettings = SettingsFacade.GenerateSettingsListForThisDevice();
-            isAutoSubmitSettingEnabled = userSettings.GetSettingValue<bool>(SettingType.AUTO_SUBMIT);
-            isExpandByDefaultEnabled = userSettings.GetSettingValue<bool>(SettingType.KEEP_DETAILS_OPEN);
+            isAutoSubmitSettingEnabled = userSettings.GetSettingValue<bool>(SettingType.AutoSubmit);
+            isExpandByDefaultEnabled = userSettings.GetSettingValue<bool>(SettingType.AutoShowDetailsForResult);
             view.SetupResultSubmissionButtonByUserPreference(isAutoSubmitSettingEnabled);
         }
         
@@ -162,7 +162,7 @@ namespace LantaRex.Presentation
         {
             switch (resultCell.CellType)
             {
-                case ResultCellType.Result:
+                case ResultCellType.DestinationResult:
                     ToggleDestinationResultExpansion(resultCell);
                     break;
                 case ResultCellType.Subsection:

@@ -32,7 +32,7 @@ namespace LantaRex.Presentation
 
             if (passenger.WasOverridden)
             {
-                view.ShowOverride(overrideReason: passenger.OverrideReason, byUsername: passenger.OverriddenByUsername);
+                view.ShowOverride(overrideReason: passenger.OverrideReason, overriddenByUsername: passenger.OverriddenByUsername);
             }
         }
 

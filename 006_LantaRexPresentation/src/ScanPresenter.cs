@@ -120,7 +120,7 @@ namespace LantaRex.Presentation
                 // setting.
                 if (scanMode == ScannerMode.NotConfiguredMode) 
                 {
-                    scanMode = Storage.Settings.GetSettingValue<ScannerMode>(SettingType.PrimaryScannerModeType);
+                    scanMode = Storage.Settings.GetSettingValue<ScannerMode>(SettingType.ScannerMode);
                 }
 
                 scanner.SetScanTypeAndShowScanner(scanType, scanMode);
@@ -166,9 +166,9 @@ namespace LantaRex.Presentation
                 
                 // Settings are read per capture, so changes take effect on the next scan.
                 var settings = SettingsFacade.GenerateSettingsListForThisDevice();
-                var debugMode = settings.GetSettingValue<bool>(SettingType.DebugMode);
-                var scanConfirmation = settings.GetSettingValue<bool>(SettingType.ScanConfirmationRequired);
-                var primaryConfirmation = settings.GetSettingValue<bool>(SettingType.PrimaryDocumentConfirmationRequired);
+                var debugMode = settings.GetSettingValue<bool>(SettingType.DebugScans);
+                var scanConfirmation = settings.GetSettingValue<bool>(SettingType.ConfirmSecondaryScans);
+                var primaryConfirmation = settings.GetSettingValue<bool>(SettingType.ConfirmPrimaryScans);
 
 
                 var regulaType = new RegulaDocTypeInfo(mrz.DocTypeID, mrz.DocName);
@@ -249,7 +249,7 @@ namespace LantaRex.Presentation
             // "Passport - Unknown Country".
             if (string.IsNullOrEmpty(name))
             {
-                name = MireniaFacade.GetStringForDocumentTypeCode(type: mrz.DocumentTypeCode) + " - " + countryOfIssue;
+                name = MireniaFacade.GetStringForDocumentTypeCode(documentTypeCode: mrz.DocumentTypeCode) + " - " + countryOfIssue;
             }
 
             return "Name: " + name + "\nCountry of Issue: " + countryOfIssue + "\nExpiry: " + expiry;
@@ -272,9 +272,9 @@ namespace LantaRex.Presentation
             {
                 isCameraVisible = true;
 
-                // The mode always comes from settings here; the constructor's scanMode is applied
-                // only in Reader_Initialized.
-                var scannerMode = Storage.Settings.GetSettingValue<ScannerMode>(SettingType.PrimaryScannerModeType);
+                // As in Reader_Initialized, a mode left unset by the caller falls back to the
+                // device's scanner-mode setting.
+                var scannerMode = scanMode == ScannerMode.NotConfiguredMode ? Storage.Settings.GetSettingValue<ScannerMode>(SettingType.ScannerMode) : scanMode;
                 scanner.SetScanTypeAndShowScanner(scanType, scannerMode);
                 return;
             }

@@ -95,13 +95,13 @@ namespace LantaRex.Presentation
             else
             {
                 // These four types open the selection dialog with false; every other non-boolean
-                // type except REFRESH_CACHE opens it with true.
-                if (selectedSetting.Type == SettingType.MAXIMUM_FLIGHTS || selectedSetting.Type == SettingType.CATEGORY || 
-                    selectedSetting.Type == SettingType.AIRPORT || selectedSetting.Type == SettingType.SERVER)
+                // type except RefreshCache opens it with true.
+                if (selectedSetting.Type == SettingType.DefaultDurationOfStayForOneWayItineraries || selectedSetting.Type == SettingType.DefaultTravelPurpose || 
+                    selectedSetting.Type == SettingType.Language || selectedSetting.Type == SettingType.ScannerMode)
                 {
                     view.OpenSelectionDialog(selectedSetting.Type, false);
                 }
-                else if(selectedSetting.Type == SettingType.REFRESH_CACHE)
+                else if(selectedSetting.Type == SettingType.RefreshCache)
                 {
                     view.ShowLoading("Refreshing cache...");
                     await UserFacade.RefreshCache(true);
@@ -116,45 +116,45 @@ namespace LantaRex.Presentation
 
         /// <summary>
         /// Maps only the nine setting types that have a selection screen; any other type, including
-        /// AUTO_SUBMIT or REFRESH_CACHE, throws UnmappedSelectionException.
+        /// AutoSubmit or RefreshCache, throws UnmappedSelectionException.
         /// </summary>
         public SelectionType ConvertToSelection(SettingType setting)
         {
-            if (setting == SettingType.MAXIMUM_FLIGHTS)
+            if (setting == SettingType.DefaultDurationOfStayForOneWayItineraries)
             {
-                return SelectionType.MAXIMUM_FLIGHTS;
+                return SelectionType.DurationOfStay;
             }
-            else if (setting == SettingType.ORIGIN)
+            else if (setting == SettingType.DeparturePort)
             {
-                return SelectionType.ORIGIN;
+                return SelectionType.OriginAirport;
             }
-            else if (setting == SettingType.CATEGORY)
+            else if (setting == SettingType.DefaultTravelPurpose)
             {
-                return SelectionType.CATEGORY;
+                return SelectionType.TravelPurpose;
             }
-            else if (setting == SettingType.COMPANY)
+            else if (setting == SettingType.OperatingCarrier)
             {
-                return SelectionType.COMPANY;
+                return SelectionType.Company;
             }
-            else if (setting == SettingType.AIRPORT)
+            else if (setting == SettingType.Language)
             {
-                return SelectionType.AIRPORT;
+                return SelectionType.Language;
             }
-            else if (setting == SettingType.SERVER)
+            else if (setting == SettingType.ScannerMode)
             {
-                return SelectionType.SERVER;
+                return SelectionType.ScannerMode;
             }
-            else if (setting == SettingType.ADMINISTRATOR_SERVER)
+            else if (setting == SettingType.DebugScans)
             {
-                return SelectionType.ADMINISTRATOR_SERVER;
+                return SelectionType.DebugScans;
             }
-            else if (setting == SettingType.APP_VERSION)
+            else if (setting == SettingType.ConfirmSecondaryScans)
             {
-                return SelectionType.APP_VERSION;
+                return SelectionType.ConfirmSecondaryScans;
             }
-            else if (setting == SettingType.DOCUMENT_READER_VERSION)
+            else if (setting == SettingType.ConfirmPrimaryScans)
             {
-                return SelectionType.DOCUMENT_READER_VERSION;
+                return SelectionType.ConfirmPrimaryScans;
             }
             else
             {
@@ -168,41 +168,41 @@ namespace LantaRex.Presentation
         /// </summary>
         public SettingType ConvertToSetting(SelectionType selection)
         {
-            if (selection == SelectionType.MAXIMUM_FLIGHTS)
+            if (selection == SelectionType.DurationOfStay)
             {
-                return SettingType.MAXIMUM_FLIGHTS;
+                return SettingType.DefaultDurationOfStayForOneWayItineraries;
             }
-            else if (selection == SelectionType.ORIGIN)
+            else if (selection == SelectionType.OriginAirport)
             {
-                return SettingType.ORIGIN;
+                return SettingType.DeparturePort;
             }
-            else if (selection == SelectionType.CATEGORY)
+            else if (selection == SelectionType.TravelPurpose)
             {
-                return SettingType.CATEGORY;
+                return SettingType.DefaultTravelPurpose;
             }
-            else if (selection == SelectionType.COMPANY)
+            else if (selection == SelectionType.Company)
             {
-                return SettingType.COMPANY;
+                return SettingType.OperatingCarrier;
             }
-            else if (selection == SelectionType.AIRPORT)
+            else if (selection == SelectionType.Language)
             {
-                return SettingType.AIRPORT;
+                return SettingType.Language;
             }
-            else if (selection == SelectionType.SERVER)
+            else if (selection == SelectionType.ScannerMode)
             {
-                return SettingType.SERVER;
+                return SettingType.ScannerMode;
             }
-            else if (selection == SelectionType.ADMINISTRATOR_SERVER)
+            else if (selection == SelectionType.DebugScans)
             {
-                return SettingType.ADMINISTRATOR_SERVER;
+                return SettingType.DebugScans;
             }
-            else if (selection == SelectionType.APP_VERSION)
+            else if (selection == SelectionType.ConfirmSecondaryScans)
             {
-                return SettingType.APP_VERSION;
+                return SettingType.ConfirmSecondaryScans;
             }
-            else if (selection == SelectionType.DOCUMENT_READER_VERSION)
+            else if (selection == SelectionType.ConfirmPrimaryScans)
             {
-                return SettingType.DOCUMENT_READER_VERSION;
+                return SettingType.ConfirmPrimaryScans;
             }
             else
             {

@@ -18,20 +18,20 @@ namespace LantaRex.Presentation.Helpers
         internal static List<SelectionPresentationModel> GetSelectionsForType(SelectionType type)
         {
             // Frequent flyer selections reuse the airport list.
-            if (type == SelectionType.FrequentFlyer || type == SelectionType.AirportCode)
+            if (type == SelectionType.OriginAirport || type == SelectionType.DestinationAirport)
             {
                 return GetAllAirportSelections();
             }
 
-            if (type == SelectionType.Carrier)
+            if (type == SelectionType.Company)
             {
                 return GetAllCompanySelections();
             }
 
-            if (type == SelectionType.CitizenOfMireniaCode
-                || type == SelectionType.TransitMireniaCode
-                || type == SelectionType.VisitedMireniaCode
-                || type == SelectionType.ResidentOfMireniaCode)
+            if (type == SelectionType.Nationality
+                || type == SelectionType.BirthCountry
+                || type == SelectionType.VisaIssuedBy
+                || type == SelectionType.Residence)
             {
                 var allCountryCodes = GetAllCountrySelections();
                 // When "ZZ" is absent, FirstOrDefault returns null and removing null changes
@@ -41,59 +41,59 @@ namespace LantaRex.Presentation.Helpers
                 return allCountryCodes;
             }
 
-            if (type == SelectionType.IssuingState)
+            if (type == SelectionType.PrimaryDocIssuedBy)
             {
                 return GetAllCountrySelections();
             }
 
-            if (type == SelectionType.DaysInPTO)
+            if (type == SelectionType.DurationOfStay)
             {
                 return Get365DaysSelections();
             }
 
-            if (type == SelectionType.QueryLocationVisawebCode)
+            if (type == SelectionType.TravelPurpose)
             {
-                return GetMireniaParameterSelections(MireniaParameterType.QueryLocations);
+                return GetMireniaParameterSelections(MireniaParameterType.Purpose);
             }
 
-            if (type == SelectionType.DocumentTypes)
+            if (type == SelectionType.ReturnTicket)
             {
-                return GetMireniaParameterSelections(MireniaParameterType.DocumentType);
+                return GetMireniaParameterSelections(MireniaParameterType.HoldTicket);
             }
 
-            if (type == SelectionType.PassengerPTOCodes)
+            if (type == SelectionType.PrimaryDocType)
             {
-                return GetMireniaParameterSelections(MireniaParameterType.HomeLocations);
+                return GetMireniaParameterSelections(MireniaParameterType.PrimaryDocType);
             }
 
-            if (type == SelectionType.SearchResultFilterType)
+            if (type == SelectionType.PrimaryDocGroup)
             {
-                return GetMireniaParameterSelections(MireniaParameterType.SearchResultFilterType);
+                return GetMireniaParameterSelections(MireniaParameterType.PrimaryDocGroup);
             }
 
-            if (type == SelectionType.AgentCode)
+            if (type == SelectionType.PrimaryDocFeature)
             {
-                return GetMireniaParameterSelections(MireniaParameterType.AgentCode);
+                return GetMireniaParameterSelections(MireniaParameterType.PrimaryDocFeature);
             }
 
-            if (type == SelectionType.VisaRequirementsLimit)
+            if (type == SelectionType.ResidencyDocType)
             {
-                return GetMireniaParameterSelections(MireniaParameterType.VisaRequirementsLimit);
+                return GetMireniaParameterSelections(MireniaParameterType.ResidentDocType);
             }
 
-            if (type == SelectionType.HealthRequirementsLimit)
+            if (type == SelectionType.DestinationVisa)
             {
-                return GetMireniaParameterSelections(MireniaParameterType.HealthRequirementsLimit);
+                return GetMireniaParameterSelections(MireniaParameterType.DestinationVisa);
             }
 
-            if (type == SelectionType.VisaTypes)
+            if (type == SelectionType.VisaType)
             {
                 return GetEnumSelections(typeof(MireniaVisaType));
             }
 
-            if (type == SelectionType.DefaultCab3QueryLocation)
+            if (type == SelectionType.SecondaryDocType)
             {
-                return GetMireniaParameterSelections(MireniaParameterType.DefaultCab3QueryLocations);
+                return GetMireniaParameterSelections(MireniaParameterType.SecondaryDocType);
             }
 
             if (type == SelectionType.ScannerMode)
@@ -113,8 +113,8 @@ namespace LantaRex.Presentation.Helpers
         {
             return new List<SelectionPresentationModel>
             {
-                new SelectionPresentationModel("Quick Scan (Default)", ScannerMode.RuleBased.ToString(), ""),
-                new SelectionPresentationModel("Deep Scan", ScannerMode.AiAssisted.ToString(), "")
+                new SelectionPresentationModel("Quick Scan (Default)", ScannerMode.ExternalOnly.ToString(), ""),
+                new SelectionPresentationModel("Deep Scan", ScannerMode.Full.ToString(), "")
             };
         }
 

@@ -89,8 +89,7 @@ namespace LantaRex.Presentation.ManualFlightEntry
         {
             var previousFlight = listOfFlights.ElementAt(position - 1);
             restrictions.FixedOrigin = previousFlight.DestinationIATA;
-            // Unlike the other bounds, this arrival time keeps its seconds.
-            restrictions.MinimumDepartureTime = previousFlight.ArrivalTimeUTC;
+            restrictions.MinimumDepartureTime = TrimSecondsFromDate(previousFlight.ArrivalTimeUTC);
             return restrictions;
         }
     }

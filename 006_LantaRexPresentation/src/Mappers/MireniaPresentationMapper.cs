@@ -27,21 +27,21 @@ namespace LantaRex.Presentation.Mappers
 
         private static MireniaResult GetOverallStatusFromQueryBasedOnHierarchyOfStatuses(MireniaQueryList queryList)
         {
-            var returnStatus = MireniaResult.APPROVED;
+            var returnStatus = MireniaResult.Yes;
             foreach (var query in queryList)
             {
-                if (query.Response.SufficientDocumentation == MireniaSummaryResponse.APPROVED
-                    || query.Response.SufficientDocumentation == MireniaSummaryResponse.MISSING_INFORMATION
-                    || query.Response.SufficientDocumentation == MireniaSummaryResponse.SOFTWARE_ERROR)
+                if (query.Response.SufficientDocumentation == MireniaSummaryResponse.Yes
+                    || query.Response.SufficientDocumentation == MireniaSummaryResponse.CommonTransit
+                    || query.Response.SufficientDocumentation == MireniaSummaryResponse.NotSet)
                 {
                 }
-                else if (query.Response.SufficientDocumentation == MireniaSummaryResponse.REJECTED)
+                else if (query.Response.SufficientDocumentation == MireniaSummaryResponse.No)
                 {
-                    return MireniaResult.REJECTED;
+                    return MireniaResult.No;
                 }
                 else
                 {
-                    returnStatus = MireniaResult.NEEDS_MORE_DOCS;
+                    returnStatus = MireniaResult.Conditional;
                 }
             }
 
@@ -68,7 +68,7 @@ namespace LantaRex.Presentation.Mappers
                     Result = GetResultCode(countryHeader.SufficientDocumentation)
                 };
 
-                if (countryHeader.VisaEvaluation != null && countryHeader.VisaEvaluation.Result != MireniaResult.APPROVED)
+                if (countryHeader.VisaEvaluation != null && countryHeader.VisaEvaluation.Result != MireniaResult.Yes)
                 {
                     country.Sections.Add(GetVisaEvaluationSection(countryHeader, country.ID, country.Result));
                 }
@@ -104,7 +104,7 @@ namespace LantaRex.Presentation.Mappers
                 }
             }
 
-            if(headercell.Result != MireniaResult.APPROVED )
+            if(headercell.Result != MireniaResult.Yes )
             {
                 return true;
             }
@@ -173,14 +173,14 @@ namespace LantaRex.Presentation.Mappers
             {
                 foreach (var p in paragraphs)
                 {
-                    if (p.ParagraphType == MireniaParagraphType.SECTION_HEADER)
+                    if (p.ParagraphType == MireniaParagraphType.Requirement)
                     {
                         return true;
                     }
                 }
             }
 
-            if (sectionInformationResponse.SectionName == MireniaDataSection.VISA)
+            if (sectionInformationResponse.SectionName == MireniaDataSection.Visa)
             {
                 foreach (var s in sectionInformationResponse.SubSections)
                 {
@@ -265,7 +265,7 @@ namespace LantaRex.Presentation.Mappers
                     return "Passport Required for Transit.";
                 }
 
-                if (paragraph.ParagraphType == MireniaParagraphType.SECTION_HEADER)
+                if (paragraph.ParagraphType == MireniaParagraphType.Requirement)
                 {
                     return paragraph.ParagraphText;
                 }
@@ -277,24 +277,24 @@ namespace LantaRex.Presentation.Mappers
 
         private static MireniaResult GetResultCode(MireniaSummaryResponse sufficientDocumentation)
         {
-            if (sufficientDocumentation == MireniaSummaryResponse.APPROVED)
+            if (sufficientDocumentation == MireniaSummaryResponse.Yes)
             {
-                return MireniaResult.APPROVED;
+                return MireniaResult.Yes;
             }
-            else if (sufficientDocumentation == MireniaSummaryResponse.SOFTWARE_ERROR)
+            else if (sufficientDocumentation == MireniaSummaryResponse.NotSet)
             {
-                return MireniaResult.APPROVED;
+                return MireniaResult.Yes;
             }
-            else if (sufficientDocumentation == MireniaSummaryResponse.MISSING_INFORMATION)
+            else if (sufficientDocumentation == MireniaSummaryResponse.CommonTransit)
             {
-                return MireniaResult.APPROVED;
+                return MireniaResult.Yes;
             }
-            else if (sufficientDocumentation == MireniaSummaryResponse.REJECTED)
+            else if (sufficientDocumentation == MireniaSummaryResponse.No)
             {
-                return MireniaResult.REJECTED;
+                return MireniaResult.No;
             }
 
-            return MireniaResult.NEEDS_MORE_DOCS;
+            return MireniaResult.Conditional;
         }
     }
 }

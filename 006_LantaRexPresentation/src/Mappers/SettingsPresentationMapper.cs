@@ -36,102 +36,102 @@ namespace LantaRex.Presentation.Mappers
                 Type = setting.Type
             };
 
-            if (presentationSetting.Type == SettingType.PORT)
+            if (presentationSetting.Type == SettingType.DeparturePort)
             {
                 presentationSetting.VisibleTitle = "Departure Port";
                 presentationSetting.ReturnValue = setting.JsonValue.Deserialize<string>();
                 presentationSetting.ValueType = typeof(string);
             }
-            else if (presentationSetting.Type == SettingType.DEFAULT_DURATION)
+            else if (presentationSetting.Type == SettingType.DefaultDurationOfStayForOneWayItineraries)
             {
                 presentationSetting.VisibleTitle = "Default Duration of Stay";
                 presentationSetting.ReturnValue = setting.JsonValue.Deserialize<int>().ToString();
                 presentationSetting.ValueType = typeof(int);
             }
-            else if (presentationSetting.Type == SettingType.OPERATING_CARRIER)
+            else if (presentationSetting.Type == SettingType.OperatingCarrier)
             {
                 presentationSetting.VisibleTitle = "Operating Carrier";
                 presentationSetting.ReturnValue = setting.JsonValue.Deserialize<string>();
                 presentationSetting.ValueType = typeof(string);
             }
-            else if (presentationSetting.Type == SettingType.ISSUE_COUNTRY_SAME_AS_NATIONALITY)
+            else if (presentationSetting.Type == SettingType.UseNationalityForIssueCountry)
             {
                 presentationSetting.VisibleTitle = "Issue Country - Same as Nationality?";
                 presentationSetting.VisibleValue = GetYesOrNoString(setting.JsonValue);
                 presentationSetting.ReturnValue = setting.JsonValue;
                 presentationSetting.ValueType = typeof(bool);
             }
-            else if (presentationSetting.Type == SettingType.BIRTH_COUNTRY_SAME_AS_NATIONALITY)
+            else if (presentationSetting.Type == SettingType.UseNationalityForBirthCountry)
             {
                 presentationSetting.VisibleTitle = "Birth Country - Same as Nationality?";
                 presentationSetting.VisibleValue = GetYesOrNoString(setting.JsonValue);
                 presentationSetting.ReturnValue = setting.JsonValue;
                 presentationSetting.ValueType = typeof(bool);
             }
-            else if (presentationSetting.Type == SettingType.RESIDENCE_SAME_AS_NATIONALITY)
+            else if (presentationSetting.Type == SettingType.UseNationalityForResidence)
             {
                 presentationSetting.VisibleTitle = "Residence - Same as Nationality?";
                 presentationSetting.ReturnValue = setting.JsonValue;
                 presentationSetting.VisibleValue = GetYesOrNoString(setting.JsonValue);
                 presentationSetting.ValueType = typeof(bool);
             }
-            else if (presentationSetting.Type == SettingType.PURPOSE_OF_STAY)
+            else if (presentationSetting.Type == SettingType.DefaultTravelPurpose)
             {
                 var purpose = setting.JsonValue.Deserialize<string>();
                 presentationSetting.VisibleTitle = "Purpose of Stay";
                 presentationSetting.ReturnValue = purpose;
-                presentationSetting.VisibleValue = new ParameterHelper(Storage.MireniaParameters).GetDisplayValue(MireniaParameterType.PURPOSE, purpose);
+                presentationSetting.VisibleValue = new ParameterHelper(Storage.MireniaParameters).GetDisplayValue(MireniaParameterType.Purpose, purpose);
                 presentationSetting.ValueType = typeof(string);
             }
-            else if (presentationSetting.Type == SettingType.SHOULD_AUTOSUBMIT)
+            else if (presentationSetting.Type == SettingType.AutoSubmit)
             {
                 presentationSetting.VisibleTitle = "Automatically submit transaction after scan?";
                 presentationSetting.ReturnValue = setting.JsonValue;
                 presentationSetting.VisibleValue = GetYesOrNoString(setting.JsonValue);
                 presentationSetting.ValueType = typeof(bool);
             }
-            else if (presentationSetting.Type ==  SettingType.AUTOEXPAND_RESULTS)
+            else if (presentationSetting.Type ==  SettingType.AutoShowDetailsForResult)
             {
                 presentationSetting.VisibleTitle = "Automatically expand details in results?";
                 presentationSetting.ReturnValue = setting.JsonValue;
                 presentationSetting.VisibleValue = GetYesOrNoString(setting.JsonValue);
                 presentationSetting.ValueType = typeof(bool);
             }
-            else if (presentationSetting.Type == SettingType.SCANNER_MODE)
+            else if (presentationSetting.Type == SettingType.ScannerMode)
             {
                 presentationSetting.VisibleTitle = "Scanner Mode";
                 presentationSetting.VisibleValue = GetScannerModeVisibleValue(setting.JsonValue);
                 presentationSetting.ReturnValue = setting.JsonValue.Deserialize<ScannerMode>().ToString();
                 presentationSetting.ValueType = typeof(ScannerMode);
             }
-            else if (presentationSetting.Type == SettingType.DEBUG_SCANS_ENABLED)
+            else if (presentationSetting.Type == SettingType.DebugScans)
             {
                 presentationSetting.VisibleTitle = "Debug Scans";
                 presentationSetting.ReturnValue = setting.JsonValue;
                 presentationSetting.VisibleValue = GetYesOrNoString(setting.JsonValue) ;
                 presentationSetting.ValueType = typeof(bool);
             }
-            else if (presentationSetting.Type == SettingType.USER_CONFIRMS_SECONDARY_DOC_SCANS)
+            else if (presentationSetting.Type == SettingType.ConfirmSecondaryScans)
             {
                 presentationSetting.VisibleTitle = "Confirm Secondary Doc Scans";
                 presentationSetting.VisibleValue = GetYesOrNoString(setting.JsonValue);
                 presentationSetting.ReturnValue = setting.JsonValue; 
                 presentationSetting.ValueType = typeof(bool);
             }
-            else if (presentationSetting.Type == SettingType.USER_CONFIRMS_DOC_SCANS)
+            else if (presentationSetting.Type == SettingType.ConfirmPrimaryScans)
             {
                 presentationSetting.VisibleTitle = "Confirm Primary Doc Scans";
                 presentationSetting.VisibleValue = GetYesOrNoString(setting.JsonValue);
                 presentationSetting.ReturnValue = setting.JsonValue;
                 presentationSetting.ValueType = typeof(bool);
             }
-            else if (presentationSetting.Type == SettingType.LANGUAGE)
+            else if (presentationSetting.Type == SettingType.Language)
             {
                 presentationSetting.VisibleTitle = "Language";
                 presentationSetting.ReturnValue = setting.JsonValue.Deserialize<Language>().ToString();
                 presentationSetting.ValueType = typeof(Language);
             }
-            else if (presentationSetting.Type == SettingType.REFRESHCACHE)
+            else if (presentationSetting.Type == SettingType.RefreshCache)
             {
                 presentationSetting.VisibleTitle = "Refresh Cache";
                 presentationSetting.ReturnValue = "Refresh airports, doctypes, etc.";
@@ -149,7 +149,7 @@ namespace LantaRex.Presentation.Mappers
 
         private string GetScannerModeVisibleValue(string jsonValue)
         {
-            if (jsonValue.Deserialize<ScannerMode>() == ScannerMode.DEEP )
+            if (jsonValue.Deserialize<ScannerMode>() == ScannerMode.Full )
             {
                 return "Deep Scan";
             }
@@ -193,59 +193,59 @@ namespace LantaRex.Presentation.Mappers
             var parameters = Storage.MireniaParameters;
 
             returnSetting.Type = vmSetting.Type;
-            if (returnSetting.Type == (SettingType.PORT))
+            if (returnSetting.Type == (SettingType.DeparturePort))
             {
                 returnSetting.JsonValue = vmSetting.VisibleValue.Serialize();
             }
-            else if (returnSetting.Type == (SettingType.DEFAULT_DURATION))
+            else if (returnSetting.Type == (SettingType.DefaultDurationOfStayForOneWayItineraries))
             {
                 returnSetting.JsonValue = vmSetting.VisibleValue.Serialize();
             }
-            else if (returnSetting.Type == (SettingType.OPERATING_CARRIER))
+            else if (returnSetting.Type == (SettingType.OperatingCarrier))
             {
                 returnSetting.JsonValue = vmSetting.VisibleValue.Serialize();
             }
-            else if (returnSetting.Type == (SettingType.ISSUE_COUNTRY_SAME_AS_NATIONALITY))
+            else if (returnSetting.Type == (SettingType.UseNationalityForIssueCountry))
             {
                 returnSetting.JsonValue = GetTrueOrFalseFromYesOrNo(vmSetting.VisibleValue);
             }
-            else if (returnSetting.Type == (SettingType.BIRTH_COUNTRY_SAME_AS_NATIONALITY))
+            else if (returnSetting.Type == (SettingType.UseNationalityForBirthCountry))
             {
                 returnSetting.JsonValue = GetTrueOrFalseFromYesOrNo(vmSetting.VisibleValue);
             }
-            else if (returnSetting.Type == (SettingType.RESIDENCE_SAME_AS_NATIONALITY))
+            else if (returnSetting.Type == (SettingType.UseNationalityForResidence))
             {
                 returnSetting.JsonValue = GetTrueOrFalseFromYesOrNo(vmSetting.VisibleValue);
             }
-            else if (returnSetting.Type == (SettingType.PURPOSE_OF_STAY))
+            else if (returnSetting.Type == (SettingType.DefaultTravelPurpose))
             {
                 returnSetting.JsonValue = vmSetting.ReturnValue.Serialize();
             }
-            else if (returnSetting.Type == (SettingType.SHOULD_AUTOSUBMIT))
+            else if (returnSetting.Type == (SettingType.AutoSubmit))
             {
                 returnSetting.JsonValue = GetTrueOrFalseFromYesOrNo(vmSetting.VisibleValue);
             }
-            else if (returnSetting.Type == SettingType.LANGUAGE)
+            else if (returnSetting.Type == SettingType.Language)
             {
                 returnSetting.JsonValue = ((Language)Enum.Parse(typeof(Language), vmSetting.VisibleValue)).Serialize();
             }
-            else if (returnSetting.Type == (SettingType.AUTOEXPAND_RESULTS))
+            else if (returnSetting.Type == (SettingType.AutoShowDetailsForResult))
             {
                 returnSetting.JsonValue = GetTrueOrFalseFromYesOrNo(vmSetting.VisibleValue);
             }
-            else if (returnSetting.Type == (SettingType.SCANNER_MODE))
+            else if (returnSetting.Type == (SettingType.ScannerMode))
             { 
                 returnSetting.JsonValue = ((ScannerMode)Enum.Parse(typeof(ScannerMode), vmSetting.ReturnValue)).Serialize();
             }
-            else if (returnSetting.Type == (SettingType.DEBUG_SCANS_ENABLED))
+            else if (returnSetting.Type == (SettingType.DebugScans))
             {
                 returnSetting.JsonValue = GetTrueOrFalseFromYesOrNo(vmSetting.VisibleValue);
             }
-            else if (returnSetting.Type == (SettingType.USER_CONFIRMS_SECONDARY_DOC_SCANS))
+            else if (returnSetting.Type == (SettingType.ConfirmSecondaryScans))
             {
                 returnSetting.JsonValue = GetTrueOrFalseFromYesOrNo(vmSetting.VisibleValue);
             }
-            else if (returnSetting.Type == (SettingType.USER_CONFIRMS_DOC_SCANS))
+            else if (returnSetting.Type == (SettingType.ConfirmPrimaryScans))
             {
                 returnSetting.JsonValue = GetTrueOrFalseFromYesOrNo(vmSetting.VisibleValue);
             }

@@ -40,6 +40,8 @@ namespace LantaRex.Presentation.Models
                 throw new InvalidTransitFlightException();
             }
             var boardingFlight = new FlightWorkflowPresentationModel();
+            boardingFlight.ID = Guid.NewGuid();
+            boardingFlight.CompanyCode = boardingPass.CompanyCode;
             var itin = new PassengerItinerary();
             boardingFlight.OriginIATA = boardingPass.OriginIATA;
             boardingFlight.DestinationIATA = boardingPass.DestinationIATA;
@@ -92,6 +94,7 @@ namespace LantaRex.Presentation.Models
         {
 
             var capturedFlight = new FlightWorkflowPresentationModel();
+            capturedFlight.ID = vm.ID;
             capturedFlight.OriginIATA = vm.OriginIATA;
             capturedFlight.DestinationIATA = vm.DestinationIATA;
             capturedFlight.FlightNo = CleanStringOfNonDigits(vm.FlightNo);

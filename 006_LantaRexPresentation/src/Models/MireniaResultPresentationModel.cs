@@ -27,7 +27,7 @@ namespace LantaRex.Presentation.Models
             VisibleResults = new List<ResultCell>();
             foreach (var res in AllResults)
             {
-                if (res.CellType == ResultCell.CellTypes.Destination)
+                if (res.CellType == ResultCellType.DestinationResult)
                 {
                     // Any cell typed Destination must be a DestinationResult, or the cast throws
                     // InvalidCastException.

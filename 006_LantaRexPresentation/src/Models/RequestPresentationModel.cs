@@ -42,22 +42,22 @@ namespace LantaRex.Presentation.Models
         }
 
         /// <summary>
-        /// Only VisaValid, ResidenceValid and ReturnTicket change the request. Any other type just
+        /// Only QuickValidVisa, QuickValidResident and QuickReturnTicket change the request. Any other type just
         /// refreshes the rows from the current request.
         /// </summary>
         internal void ToggleQuickSetting(SelectionType itemType)
         {
             var toggler = new MireniaRequestToggler(request);
-            if (itemType == SelectionType.VisaValid)
+            if (itemType == SelectionType.QuickValidVisa)
             {
                 request = toggler.ToggleValidVisaStatus();
 
             }
-            if (itemType == SelectionType.ResidenceValid)
+            if (itemType == SelectionType.QuickValidResident)
             {
                 request = toggler.ToggleValidResidence();
             }
-            if (itemType == SelectionType.ReturnTicket)
+            if (itemType == SelectionType.QuickReturnTicket)
             {
                 request = toggler.ToggleReturnTicket();
             }
@@ -94,11 +94,11 @@ namespace LantaRex.Presentation.Models
         /// </summary>
         private void InsertRequestValuesIntoPresentationModel(MireniaRequestInfo request)
         {
-            UpdateField(SelectionType.ReturnTicket, request.IsTicketValid() ? "YES" : "NO","");
-            UpdateField(SelectionType.ResidenceValid, request.IsResidenceValid() ? "YES" : "NO","");
-            UpdateField(SelectionType.VisaValid, request.IsVisaValid() ? "YES" : "NO","");
+            UpdateField(SelectionType.QuickReturnTicket, request.IsTicketValid() ? "YES" : "NO","");
+            UpdateField(SelectionType.QuickValidResident, request.IsResidenceValid() ? "YES" : "NO","");
+            UpdateField(SelectionType.QuickValidVisa, request.IsVisaValid() ? "YES" : "NO","");
             UpdateField(SelectionType.TravelPurpose, parameterHelper.GetDisplayValue(MireniaParameterType.Purpose, request.TravelPurpose), request.TravelPurpose );
-            UpdateField(SelectionType.DestinationReturnTicket, parameterHelper.GetDisplayValue(MireniaParameterType.HoldTicket, request.DestinationReturnTicket), request.DestinationReturnTicket);
+            UpdateField(SelectionType.ReturnTicket, parameterHelper.GetDisplayValue(MireniaParameterType.HoldTicket, request.DestinationReturnTicket), request.DestinationReturnTicket);
             // Must stay parseable as Int16, because ToRequestObject reads it back with
             // Int16.Parse.
             UpdateField(SelectionType.DurationOfStay, request.StayDuration.ToString(), request.StayDuration.ToString());
@@ -108,18 +108,18 @@ namespace LantaRex.Presentation.Models
             UpdateField(SelectionType.PrimaryDocType, parameterHelper.GetDisplayValue(MireniaParameterType.PrimaryDocType,request.PrimaryTravelDocType), request.PrimaryTravelDocType);
             UpdateField(SelectionType.PrimaryDocGroup, parameterHelper.GetDisplayValue(MireniaParameterType.PrimaryDocGroup, request.PrimaryTravelDocGroup), request.PrimaryTravelDocGroup);
             UpdateField(SelectionType.PrimaryDocFeature, parameterHelper.GetDisplayValue(MireniaParameterType.PrimaryDocFeature,request.PrimaryTravelDocFeature), request.PrimaryTravelDocFeature);
-            UpdateField(SelectionType.PrimaryDocIssuer, request.PrimaryTravelDocIssuedBy, request.PrimaryTravelDocIssuedBy);
+            UpdateField(SelectionType.PrimaryDocIssuedBy, request.PrimaryTravelDocIssuedBy, request.PrimaryTravelDocIssuedBy);
             // Dates go out as "dd-MMM-yyyy" and come back through DateTime.TryParse in
             // GetPossiblyNullDate.
             UpdateField(SelectionType.PrimaryDocIssueDate, request.PrimaryTravelDocIssueDate?.ToString("dd-MMM-yyyy"),request.PrimaryTravelDocIssueDate?.ToString("dd-MMM-yyyy"));
-            UpdateField(SelectionType.PrimaryDocExpDate, request.PrimaryTravelDocExpiryDate?.ToString("dd-MMM-yyyy"),request.PrimaryTravelDocExpiryDate?.ToString("dd-MMM-yyyy"));
-            UpdateField(SelectionType.ResidenceDocType, parameterHelper.GetDisplayValue(MireniaParameterType.ResidentDocType, request.ResidenceTravelDocType), request.ResidenceTravelDocType);
+            UpdateField(SelectionType.PrimaryDocExpiry, request.PrimaryTravelDocExpiryDate?.ToString("dd-MMM-yyyy"),request.PrimaryTravelDocExpiryDate?.ToString("dd-MMM-yyyy"));
+            UpdateField(SelectionType.ResidencyDocType, parameterHelper.GetDisplayValue(MireniaParameterType.ResidentDocType, request.ResidenceTravelDocType), request.ResidenceTravelDocType);
             UpdateField(SelectionType.DestinationVisa, parameterHelper.GetDisplayValue(MireniaParameterType.DestinationVisa,request.DestinationVisa), request.DestinationVisa);
-            UpdateField(SelectionType.DestinationVisaCOI, request.DestinationVisaIssuedBy, request.DestinationVisaIssuedBy);
+            UpdateField(SelectionType.VisaIssuedBy, request.DestinationVisaIssuedBy, request.DestinationVisaIssuedBy);
             // The enum name is stored so Enum.Parse can read it back.
-            UpdateField(SelectionType.DestinationVisaType, request.DestinationVisaType.ToString(), request.DestinationVisaType.ToString());
-            UpdateField(SelectionType.DestinationVisaExpiryDate, request.DestinationVisaExpiryDate?.ToString("dd-MMM-yyyy"),request.DestinationVisaExpiryDate?.ToString("dd-MMM-yyyy"));
-            UpdateField(SelectionType.SecondaryDocumentType, parameterHelper.GetDisplayValue(MireniaParameterType.SecondaryDocType, request.SecondaryDocumentType), request.SecondaryDocumentType);
+            UpdateField(SelectionType.VisaType, request.DestinationVisaType.ToString(), request.DestinationVisaType.ToString());
+            UpdateField(SelectionType.VisaExpiry, request.DestinationVisaExpiryDate?.ToString("dd-MMM-yyyy"),request.DestinationVisaExpiryDate?.ToString("dd-MMM-yyyy"));
+            UpdateField(SelectionType.SecondaryDocType, parameterHelper.GetDisplayValue(MireniaParameterType.SecondaryDocType, request.SecondaryDocumentType), request.SecondaryDocumentType);
         }
 
 
@@ -131,7 +131,7 @@ namespace LantaRex.Presentation.Models
         {
             var request = this.request;
             request.TravelPurpose = GetValue(SelectionType.TravelPurpose);
-            request.DestinationReturnTicket = GetValue(SelectionType.DestinationReturnTicket);
+            request.DestinationReturnTicket = GetValue(SelectionType.ReturnTicket);
             // "30" gives 30. Text outside -32768..32767 throws OverflowException, other
             // non-numbers throw FormatException, and null throws ArgumentNullException.
             request.StayDuration = Int16.Parse(GetValue(SelectionType.DurationOfStay));
@@ -141,17 +141,17 @@ namespace LantaRex.Presentation.Models
             request.PrimaryTravelDocType = GetValue(SelectionType.PrimaryDocType);
             request.PrimaryTravelDocGroup = GetValue(SelectionType.PrimaryDocGroup);
             request.PrimaryTravelDocFeature = GetValue(SelectionType.PrimaryDocFeature);
-            request.PrimaryTravelDocIssuedBy = GetValue(SelectionType.PrimaryDocIssuer);
+            request.PrimaryTravelDocIssuedBy = GetValue(SelectionType.PrimaryDocIssuedBy);
             request.PrimaryTravelDocIssueDate =GetPossiblyNullDate(SelectionType.PrimaryDocIssueDate);
-            request.PrimaryTravelDocExpiryDate =GetPossiblyNullDate(SelectionType.PrimaryDocExpDate);
-            request.ResidenceTravelDocType = GetValue(SelectionType.ResidenceDocType);
+            request.PrimaryTravelDocExpiryDate =GetPossiblyNullDate(SelectionType.PrimaryDocExpiry);
+            request.ResidenceTravelDocType = GetValue(SelectionType.ResidencyDocType);
             request.DestinationVisa = GetValue(SelectionType.DestinationVisa);
-            request.DestinationVisaIssuedBy = GetValue(SelectionType.DestinationVisaCOI);
+            request.DestinationVisaIssuedBy = GetValue(SelectionType.VisaIssuedBy);
             // Text that is not a member name or number of MireniaVisaType throws
             // ArgumentException.
-            request.DestinationVisaType = (MireniaVisaType)(Enum.Parse(typeof(MireniaVisaType), GetValue(SelectionType.DestinationVisaType)));
-            request.DestinationVisaExpiryDate = GetPossiblyNullDate(SelectionType.DestinationVisaExpiryDate);
-            request.SecondaryDocumentType = GetValue(SelectionType.SecondaryDocumentType);
+            request.DestinationVisaType = (MireniaVisaType)(Enum.Parse(typeof(MireniaVisaType), GetValue(SelectionType.VisaType)));
+            request.DestinationVisaExpiryDate = GetPossiblyNullDate(SelectionType.VisaExpiry);
+            request.SecondaryDocumentType = GetValue(SelectionType.SecondaryDocType);
             return request;
         }
 
@@ -186,11 +186,11 @@ namespace LantaRex.Presentation.Models
         /// </summary>
         private void InitializeFields()
         {
-            this.Add(new RequestFieldPresentationModel(SelectionType.VisaValid, "Valid visa for destination?", "", "NO"));
-            this.Add(new RequestFieldPresentationModel(SelectionType.ResidenceValid, "Valid resident of destination?", "", "NO"));
-            this.Add(new RequestFieldPresentationModel(SelectionType.ReturnTicket, "Has return ticket?", "", "NO"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.QuickValidVisa, "Valid visa for destination?", "", "NO"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.QuickValidResident, "Valid resident of destination?", "", "NO"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.QuickReturnTicket, "Has return ticket?", "", "NO"));
             this.Add(new RequestFieldPresentationModel(SelectionType.TravelPurpose, "Travel Purpose", "", ""));
-            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationReturnTicket, "Return Ticket", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.ReturnTicket, "Return Ticket", "", ""));
             this.Add(new RequestFieldPresentationModel(SelectionType.DurationOfStay, "Duration of Stay", "", "1"));
             this.Add(new RequestFieldPresentationModel(SelectionType.Nationality, "Nationality", "", ""));
             this.Add(new RequestFieldPresentationModel(SelectionType.Residence, "Residence", "", ""));
@@ -198,15 +198,15 @@ namespace LantaRex.Presentation.Models
             this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocType, "Primary Doc Type", "", ""));
             this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocGroup, "Primary Doc Group", "", ""));
             this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocFeature, "Primary Doc Feature", "", ""));
-            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocIssuer, "Primary Doc Country of Issue", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocIssuedBy, "Primary Doc Country of Issue", "", ""));
             this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocIssueDate, "Primary Doc Issue Date", "", ""));
-            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocExpDate, "Primary Doc Expiration Date", "", ""));
-            this.Add(new RequestFieldPresentationModel(SelectionType.ResidenceDocType, "Residency Doc Type", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.PrimaryDocExpiry, "Primary Doc Expiration Date", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.ResidencyDocType, "Residency Doc Type", "", ""));
             this.Add(new RequestFieldPresentationModel(SelectionType.DestinationVisa, "Destination Visa", "", ""));
-            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationVisaCOI, "Visa Country of Issue", "", ""));
-            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationVisaType, "Visa Type", "", "NotSet"));
-            this.Add(new RequestFieldPresentationModel(SelectionType.DestinationVisaExpiryDate, "Visa Expiration Date", "", ""));
-            this.Add(new RequestFieldPresentationModel(SelectionType.SecondaryDocumentType, "Secondary Doc Type", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.VisaIssuedBy, "Visa Country of Issue", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.VisaType, "Visa Type", "", "NotSet"));
+            this.Add(new RequestFieldPresentationModel(SelectionType.VisaExpiry, "Visa Expiration Date", "", ""));
+            this.Add(new RequestFieldPresentationModel(SelectionType.SecondaryDocType, "Secondary Doc Type", "", ""));
         }
     }
 }

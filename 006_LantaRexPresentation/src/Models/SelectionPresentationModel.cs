@@ -1,6 +1,5 @@
 using LantaRex.BusinessObjects;
 using LantaRex.Presentation.Models.Interfaces;
-using LantaRex.ServiceLayer.Shared;
 
 namespace LantaRex.Presentation.Models
 {

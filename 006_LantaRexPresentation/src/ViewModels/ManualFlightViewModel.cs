@@ -41,8 +41,8 @@ namespace LantaRex.Presentation.ViewModels
 
         internal void SetDefaultsBasedOnSettings(SettingsList settingsList)
         {
-            string originIATA = settingsList.GetSettingValue<string>(SettingType.ORIGIN); // Airport
-            string companyCode = settingsList.GetSettingValue<string>(SettingType.COMPANY); // Company
+            string originIATA = settingsList.GetSettingValue<string>(SettingType.DeparturePort); // Airport
+            string companyCode = settingsList.GetSettingValue<string>(SettingType.OperatingCarrier); // Company
 
             // Settings only fill blanks, so values already entered or copied from a flight are
             // kept.
@@ -127,46 +127,45 @@ namespace LantaRex.Presentation.ViewModels
 
         internal void UpdateValue(SelectionType fieldType, string fieldValue)
         {
-            if (fieldType == SelectionType.FLIGHT)
+            if (fieldType == SelectionType.FlightNo)
             {
                 this.FlightNo = fieldValue;
             }
             
-            // Edits to a locked origin are ignored silently; a locked destination is not guarded
-            // here.
-            if (fieldType == SelectionType.ORIGIN && this.IsOriginEditable)
+            // Edits to a locked origin or destination are ignored silently.
+            if (fieldType == SelectionType.OriginAirport && this.IsOriginEditable)
             {
                 ValidateOriginValue(fieldValue);
                 this.OriginIATA = fieldValue;
             }
 
-            if (fieldType == SelectionType.DESTINATION)
+            if (fieldType == SelectionType.DestinationAirport && this.IsDestinationEditable)
             {
                 ValidateDestinationValue(fieldValue);
                 this.DestinationIATA = fieldValue;
             }
 
-            if (fieldType == SelectionType.DEPARTURE_TIME)
+            if (fieldType == SelectionType.DepartureTime)
             {
                 this.DepartureTimeUTC = fieldValue;
             }
 
-            if (fieldType == SelectionType.ARRIVAL_TIME)
+            if (fieldType == SelectionType.ArrivalTime)
             {
                 this.ArrivalTimeUTC = fieldValue;
             }
             
-            if (fieldType == SelectionType.DEPARTURE_DATE)
+            if (fieldType == SelectionType.DepartureDate)
             {
                 this.DepartureDate = fieldValue;
             }
             
-            if (fieldType == SelectionType.ARRIVAL_DATE)
+            if (fieldType == SelectionType.ArrivalDate)
             {
                 this.ArrivalDate = fieldValue;
             }
             
-            if (fieldType == SelectionType.COMPANY)
+            if (fieldType == SelectionType.Company)
             {
                 this.Company = fieldValue;
             }
