@@ -73,8 +73,8 @@ namespace LantaRex.Presentation
         }
 
         /// <summary>
-        /// Only passports and visas can start a request; other document types stop with an error
-        /// before any network call.
+        /// Only documents that can act as the primary document start a request; other document
+        /// types stop with an error before any network call.
         /// </summary>
         public async Task UseMrzToCreateMireniaRequest(MrzScanInfo mrz) 
         {

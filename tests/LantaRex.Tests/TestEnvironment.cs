@@ -1,13 +1,11 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using LantaRex.BusinessObjects;
+using LantaRex.ServiceLayer.Base;
 using LantaRex.ServiceLayer.Local;
 using LantaRex.Shared;
+using LantaRexWebService;
 using Xunit;
 
 // Storage is one settings file for the whole process, so tests that use it must not run at once.
@@ -17,7 +15,7 @@ namespace LantaRex.Tests
 {
     /// <summary>
     /// A fresh settings file per test, seeded with what the app caches (user, airports, countries,
-    /// carriers, scan mappings), and the company service on loopback.
+    /// carriers, scan mappings), signed in to the web service stand-in.
     /// </summary>
     public abstract class StorageTest : IDisposable
     {
@@ -28,9 +26,12 @@ namespace LantaRex.Tests
         protected StorageTest()
         {
             Environment.SetEnvironmentVariable("LANTAREX_SETTINGS", settingsFile);
-            CompanyService.Start();
+            WebService.Start();
 
-            Storage.User = new UserInfo { Email = "agent@example.com" };
+            // Signed in as the seed's agent; the carrier below is the seed's too.
+            Storage.User = new UserInfo { Email = "agent@example.com", Password = "agent-pass" };
+            CurrentUser.DeleteCurrentUser();
+            CurrentUser.SaveCurrentUser(Storage.User);
             Storage.Companies = new CompanyList { new CompanyInfo { ID = CarrierID, TwoLetterCode = "XQ", ThreeLetterCode = "XQA" } };
             var airports = new AirportList();
             foreach (var a in new[] { "LHR GB", "CDG FR", "DXB AE", "SIN SG", "JFK US" })
@@ -60,48 +61,23 @@ namespace LantaRex.Tests
     }
 
     /// <summary>
-    /// Answers GET api/companies/{id} from the carriers in Storage (JSON null for an unknown ID).
+    /// The web service stand-in, started in-process once per run on a free loopback port; every
+    /// call points LANTAREX_SERVICE_URL at it again and returns that address.
     /// </summary>
-    public static class CompanyService
+    public static class WebService
     {
-        private static HttpListener listener;
+        private static string url;
 
-        public static void Start()
+        public static string Start()
         {
-            if (listener != null)
-                return;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-
-            listener = new HttpListener();
-            listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-            listener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
-            Environment.SetEnvironmentVariable("LANTAREX_SERVICE_URL", $"http://127.0.0.1:{port}/");
-        }
-
-        private static void Serve()
-        {
-            while (true)
+            if (url == null)
             {
-                var context = listener.GetContext();
-                var path = context.Request.Url.AbsolutePath;
-                if (path.StartsWith("/api/companies/"))
-                {
-                    var id = path.Substring("/api/companies/".Length);
-                    var company = Storage.Companies.FirstOrDefault(c => c.ID.ToString() == id);
-                    var body = Encoding.UTF8.GetBytes(JsonSerialization.Serialize(company));
-                    context.Response.ContentType = "application/json";
-                    context.Response.OutputStream.Write(body, 0, body.Length);
-                }
-                else
-                {
-                    context.Response.StatusCode = 404;
-                }
-                context.Response.Close();
+                var app = WebApp.Create(new[] { "--urls", "http://127.0.0.1:0" });
+                app.StartAsync().GetAwaiter().GetResult();
+                url = app.Urls.First() + "/";
             }
+            Environment.SetEnvironmentVariable("LANTAREX_SERVICE_URL", url);
+            return url;
         }
     }
 }
