@@ -120,7 +120,7 @@ namespace LantaRex.Presentation
                 // setting.
                 if (scanMode == ScannerMode.NotConfiguredMode) 
                 {
-                    scanMode = Storage.Settings.GetSettingValue<ScannerMode>(SettingType.ScannerMode);
+                    scanMode = SettingsFacade.GenerateSettingsListForThisDevice().GetSettingValue<ScannerMode>(SettingType.ScannerMode);
                 }
 
                 scanner.SetScanTypeAndShowScanner(scanType, scanMode);
@@ -274,7 +274,7 @@ namespace LantaRex.Presentation
 
                 // As in Reader_Initialized, a mode left unset by the caller falls back to the
                 // device's scanner-mode setting.
-                var scannerMode = scanMode == ScannerMode.NotConfiguredMode ? Storage.Settings.GetSettingValue<ScannerMode>(SettingType.ScannerMode) : scanMode;
+                var scannerMode = scanMode == ScannerMode.NotConfiguredMode ? SettingsFacade.GenerateSettingsListForThisDevice().GetSettingValue<ScannerMode>(SettingType.ScannerMode) : scanMode;
                 scanner.SetScanTypeAndShowScanner(scanType, scannerMode);
                 return;
             }
