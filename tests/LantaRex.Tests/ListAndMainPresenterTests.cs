@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
 using LantaRex.Presentation;
 using LantaRex.Presentation.Models;
@@ -39,7 +40,7 @@ namespace LantaRex.Tests
             public void ShowHelp() { }
             public void UpdateLoading(string message) { }
             public void ShowErrorAndLogOut() { LoggedOut = true; }
-            public void ShowFullProcessOptionDialog(string message) { Shown = "deep scan: " + message; }
+            public void ShowFullProcessOptionDialog(string message) { Shown = "deep scan"; }
             public void OpenPotentialMatchesScreen(FlightList list) { PotentialMatches = list; }
         }
 
@@ -125,15 +126,14 @@ namespace LantaRex.Tests
 
         [Theory]
         [InlineData(60, "Scanned document was not a valid primary document. Please scan a valid primary document.", null)]
-        [InlineData(99, null, "deep scan: ")]
+        [InlineData(99, null, "deep scan")]
         public async Task AScanThatCannotBeAPrimaryDocumentStopsBeforeAnyLookup(int docTypeID, string error, string shown)
         {
             var view = new MainView();
             await new MainPresenter(view).UseMrzToCreateMireniaRequest(Scan(docTypeID, "SMITH", "JOHN", new DateTime(1980, 4, 12)));
 
             Assert.Equal(error, view.Error);
-            Assert.StartsWith(shown ?? "", view.Shown ?? "");
-            Assert.Equal(shown == null, view.Shown == null);
+            Assert.Equal(shown, view.Shown);
             Assert.Null(view.Queries);
         }
 
@@ -170,7 +170,7 @@ namespace LantaRex.Tests
         public async Task ThePassengerListIsInNameOrderAndSearchMatchesEitherName()
         {
             var view = new PassengersView();
-            var flights = await LantaRex.BusinessLayer.FlightFacade.GetFlights(new FlightFilterCriteria
+            var flights = await FlightFacade.GetFlights(new FlightFilterCriteria
             {
                 ScheduledDepartureStartDate = DateTime.UtcNow.AddDays(-30), ScheduledDepartureEndDate = DateTime.UtcNow.AddDays(30), CreatedBy = "agent@example.com"
             });
