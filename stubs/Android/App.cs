@@ -1,0 +1,314 @@
+// Stand-in for the Android platform classes the app calls (Android.App, Android.Content,
+// Android.OS, the support libraries and java.util.Locale); no Android SDK can be had. Activities
+// run on the text-mode device in Device.cs.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Android.Content;
+using Android.Content.PM;
+using Android.Content.Res;
+using Android.Emulator;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.App
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+        public string Theme { get; set; }
+        public bool MainLauncher { get; set; }
+        public ScreenOrientation ScreenOrientation { get; set; }
+        public ConfigChanges ConfigurationChanges { get; set; }
+    }
+
+    public enum Result { Canceled = 0, Ok = -1 }
+
+    public class Activity : ContextWrapper
+    {
+        internal Activity caller;
+        internal int requestCode = -1;
+        internal Result resultCode = Result.Canceled;
+        internal Intent resultData;
+        internal View content;
+
+        public Activity() { }
+        protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public Intent Intent { get; set; }
+        public bool IsFinishing { get; private set; }
+        public Window Window { get; } = new Window();
+        public LayoutInflater LayoutInflater => new LayoutInflater(this);
+
+        protected internal virtual void OnCreate(Bundle savedInstanceState) { }
+        protected internal virtual void OnStart() { }
+        protected internal virtual void OnResume() { }
+        protected internal virtual void OnPause() { }
+        protected internal virtual void OnStop() { }
+        protected internal virtual void OnDestroy() { }
+        protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
+        public virtual void OnBackPressed() => Finish();
+
+        public void SetContentView(int layoutResID) => content = LayoutInflater.Inflate(layoutResID, null);
+        public T FindViewById<T>(int id) where T : View => content?.FindViewById<T>(id);
+        public void RunOnUiThread(Action action) => Device.Current.RunOnUiThread(action);
+
+        public void StartActivity(Intent intent) => Device.Current.Post(() => Device.Current.Launch(intent, null, -1));
+        public void StartActivity(Intent intent, Bundle options) => StartActivity(intent);
+        public void StartActivityForResult(Intent intent, int requestCode) => Device.Current.Post(() => Device.Current.Launch(intent, this, requestCode));
+        public void RequestPermissions(string[] permissions, int requestCode) => Device.Current.AskPermissions(this, permissions, requestCode);
+
+        public void SetResult(Result resultCode) => SetResult(resultCode, null);
+        public void SetResult(Result resultCode, Intent data)
+        {
+            this.resultCode = resultCode;
+            resultData = data;
+        }
+
+        public void Finish() => IsFinishing = true;
+        public void FinishAffinity() => Device.Current.FinishFrom(this);
+    }
+}
+
+namespace Android.Content
+{
+    public class Context : Java.Lang.Object
+    {
+        public Context() { }
+        protected Context(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public virtual Resources Resources => Device.Current.Resources;
+        public virtual Permission CheckSelfPermission(string permission) => Device.Current.CheckPermission(permission);
+        public virtual Context CreateConfigurationContext(Configuration overrideConfiguration) => new ContextWrapper(this);
+    }
+
+    public class ContextWrapper : Context
+    {
+        public ContextWrapper() { }
+        public ContextWrapper(Context baseContext) { BaseContext = baseContext; }
+        protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public Context BaseContext { get; private set; }
+        protected internal virtual void AttachBaseContext(Context baseContext) => BaseContext = baseContext;
+    }
+
+    public class Intent : Java.Lang.Object
+    {
+        public Intent() { }
+        public Intent(Context packageContext, Type type) { Component = type; }
+
+        public Type Component { get; set; }
+        public Bundle Extras { get; private set; }
+
+        public Intent PutExtra(string name, string value)
+        {
+            Extras ??= new Bundle();
+            Extras.PutString(name, value);
+            return this;
+        }
+
+        public string GetStringExtra(string name) => Extras?.GetString(name);
+    }
+
+    public class DialogClickEventArgs : EventArgs
+    {
+        public DialogClickEventArgs(int which) { Which = which; }
+        public int Which { get; }
+    }
+}
+
+namespace Android.Content.PM
+{
+    public enum ScreenOrientation { Portrait = 1 }
+
+    [Flags]
+    public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400 }
+
+    public enum Permission { Denied = -1, Granted = 0 }
+}
+
+namespace Android.Content.Res
+{
+    public class Resources : Java.Lang.Object
+    {
+        public Configuration Configuration { get; } = new Configuration();
+        public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics();
+
+        public void UpdateConfiguration(Configuration config, Android.Util.DisplayMetrics metrics) { }
+        public Stream OpenRawResource(int id) => Device.Current.App.OpenRaw(id);
+    }
+
+    public class Configuration : Java.Lang.Object
+    {
+        public Java.Util.Locale Locale { get; set; }
+        public void SetLocale(Java.Util.Locale locale) => Locale = locale;
+    }
+}
+
+namespace Android.OS
+{
+    public class Bundle : Java.Lang.Object
+    {
+        readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        public bool ContainsKey(string key) => values.ContainsKey(key);
+        public string GetString(string key) => values.TryGetValue(key, out var value) ? value as string : null;
+        public void PutString(string key, string value) => values[key] = value;
+    }
+
+    public enum BuildVersionCodes { N = 24, P = 28 }
+
+    public static class Build
+    {
+        public static class VERSION
+        {
+            public static BuildVersionCodes SdkInt => BuildVersionCodes.P;
+        }
+    }
+}
+
+namespace Android
+{
+    public static class Manifest
+    {
+        public static class Permission
+        {
+            public const string Camera = "android.permission.CAMERA";
+        }
+    }
+}
+
+namespace Android.Support.V4.App
+{
+    public class Fragment : Java.Lang.Object
+    {
+        public FragmentActivity Activity { get; internal set; }
+        public LayoutInflater LayoutInflater => Activity.LayoutInflater;
+        public Android.Views.View View { get; internal set; }
+
+        public virtual Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
+        public virtual void OnSaveInstanceState(Bundle outState) { }
+    }
+
+    public class FragmentActivity : Android.App.Activity
+    {
+        public FragmentManager SupportFragmentManager { get; } = new FragmentManager();
+    }
+
+    public class FragmentManager : Java.Lang.Object
+    {
+    }
+
+    public abstract class FragmentPagerAdapter : Android.Support.V4.View.PagerAdapter
+    {
+        protected FragmentPagerAdapter(FragmentManager fm) { }
+        public abstract Fragment GetItem(int position);
+    }
+
+    public class ActivityOptionsCompat : Java.Lang.Object
+    {
+        public static ActivityOptionsCompat MakeCustomAnimation(Context context, int enterResId, int exitResId) => new ActivityOptionsCompat();
+        public Bundle ToBundle() => new Bundle();
+    }
+}
+
+namespace Android.Support.V4.Content
+{
+    public static class ContextCompat
+    {
+        public static int GetColor(Context context, int id) => Device.Current.App.Color(id);
+    }
+}
+
+namespace Android.Support.V7.App
+{
+    public class AppCompatActivity : Android.Support.V4.App.FragmentActivity
+    {
+        public ActionBar SupportActionBar { get; } = new ActionBar();
+        public virtual bool OnSupportNavigateUp() => false;
+    }
+
+    public class ActionBar : Java.Lang.Object
+    {
+        public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp) { }
+    }
+
+    public class AlertDialog : Java.Lang.Object
+    {
+        internal Context context;
+        internal string title, message;
+        internal View view;
+        internal readonly List<(string Text, int Which, EventHandler<DialogClickEventArgs> Handler)> buttons = new List<(string, int, EventHandler<DialogClickEventArgs>)>();
+
+        public void Show() => Device.Current.ShowDialog(this);
+        public void Dismiss() => Device.Current.DismissDialog(this);
+
+        public class Builder : Java.Lang.Object
+        {
+            readonly AlertDialog dialog = new AlertDialog();
+
+            public Builder(Context context) { dialog.context = context; }
+            public Builder(Context context, int themeResId) : this(context) { }
+
+            public Builder SetTitle(string title) { dialog.title = title; return this; }
+            public Builder SetMessage(string message) { dialog.message = message; return this; }
+            public Builder SetView(View view) { dialog.view = view; return this; }
+            public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(text, -1, handler);
+            public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(text, -2, handler);
+            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(text, -3, handler);
+            public AlertDialog Create() => dialog;
+
+            public AlertDialog Show()
+            {
+                dialog.Show();
+                return dialog;
+            }
+
+            Builder Button(string text, int which, EventHandler<DialogClickEventArgs> handler)
+            {
+                dialog.buttons.Add((text, which, handler));
+                return this;
+            }
+        }
+    }
+}
+
+namespace Java.Lang
+{
+    public interface ICharSequence
+    {
+    }
+
+    public sealed class String : Object, ICharSequence
+    {
+        readonly string value;
+        public String(string value) { this.value = value; }
+        public override string ToString() => value;
+    }
+}
+
+namespace Java.Util
+{
+    public class Locale : Java.Lang.Object
+    {
+        public Locale(string language, string country)
+        {
+            Language = language;
+            Country = country;
+        }
+
+        public string Language { get; }
+        public string Country { get; }
+
+        public static void SetDefault(Category category, Locale locale) { }
+
+        public sealed class Category : Java.Lang.Object
+        {
+            public static Category Display { get; } = new Category();
+            public static Category Format { get; } = new Category();
+        }
+    }
+}
