@@ -61,7 +61,6 @@ namespace Android.App
         public void StartActivityForResult(Intent intent, int requestCode) => Device.Current.Post(() => Device.Current.Launch(intent, this, requestCode));
         public void RequestPermissions(string[] permissions, int requestCode) => Device.Current.AskPermissions(this, permissions, requestCode);
 
-        public void SetResult(Result resultCode) => SetResult(resultCode, null);
         public void SetResult(Result resultCode, Intent data)
         {
             this.resultCode = resultCode;
@@ -294,14 +293,7 @@ namespace Java.Util
 {
     public class Locale : Java.Lang.Object
     {
-        public Locale(string language, string country)
-        {
-            Language = language;
-            Country = country;
-        }
-
-        public string Language { get; }
-        public string Country { get; }
+        public Locale(string language, string country) { }
 
         public static void SetDefault(Category category, Locale locale) { }
 

@@ -23,7 +23,6 @@ namespace Android.Views
         public Context Context { get; }
         public int Id { get; set; }
         public Java.Lang.Object Tag { get; set; }
-        public ViewGroup Parent { get; internal set; }
         public ViewStates Visibility { get; set; }
         public float Alpha { get; set; } = 1;
         public float ScaleY { get; set; } = 1;
@@ -57,14 +56,7 @@ namespace Android.Views
 
         public ViewGroup(Context context) : base(context) { }
 
-        public int ChildCount => children.Count;
-        public View GetChildAt(int index) => children[index];
-
-        public void AddView(View child)
-        {
-            child.Parent = this;
-            children.Add(child);
-        }
+        public void AddView(View child) => children.Add(child);
 
         public void RemoveAllViews() => children.Clear();
 
@@ -206,11 +198,6 @@ namespace Android.Widget
     public class RelativeLayout : ViewGroup
     {
         public RelativeLayout(Context context) : base(context) { }
-    }
-
-    public class FrameLayout : ViewGroup
-    {
-        public FrameLayout(Context context) : base(context) { }
     }
 
     public interface IListAdapter
@@ -384,7 +371,6 @@ namespace Android.Graphics
 
         public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color Gray => new Color(unchecked((int)0xFF888888));
-        public int ToArgb() => argb;
     }
 }
 
