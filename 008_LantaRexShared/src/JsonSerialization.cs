@@ -13,9 +13,19 @@ namespace LantaRex.Shared
             return JsonConvert.SerializeObject(value);
         }
 
+        public static string Serialize(this object value, DateFormatHandling dateFormatHandling, DateTimeZoneHandling dateTimeZoneHandling)
+        {
+            return JsonConvert.SerializeObject(value, new JsonSerializerSettings { DateFormatHandling = dateFormatHandling, DateTimeZoneHandling = dateTimeZoneHandling });
+        }
+
         public static T Deserialize<T>(this string json)
         {
             return JsonConvert.DeserializeObject<T>(json);
+        }
+
+        public static T Deserialize<T>(this string json, NullValueHandling nullValueHandling)
+        {
+            return JsonConvert.DeserializeObject<T>(json, new JsonSerializerSettings { NullValueHandling = nullValueHandling });
         }
     }
 }

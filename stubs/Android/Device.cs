@@ -176,7 +176,7 @@ namespace Android.Emulator
         {
             if (!Shown(view)) return;
             var name = App.Name("Id", view.Id);
-            var text = view is TextView t ? (t.Text.Length > 0 || t.Hint == null ? t.Text : $"[{t.Hint}]")
+            var text = view is CheckBox box ? $"[{(box.Checked ? "x" : " ")}] {box.Text}" : view is TextView t ? (t.Text.Length > 0 || t.Hint == null ? t.Text : $"[{t.Hint}]")
                 : view is ImageView image ? App.Name("Drawable", image.imageResource) : null;
             if (name != null || !string.IsNullOrEmpty(text))
             {

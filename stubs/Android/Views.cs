@@ -174,6 +174,19 @@ namespace Android.Widget
         public Button(Context context) : base(context) { }
     }
 
+    public class CheckBox : Button
+    {
+        public CheckBox(Context context) : base(context) { }
+
+        public bool Checked { get; set; }
+
+        public override bool PerformClick()
+        {
+            Checked = !Checked;
+            return base.PerformClick();
+        }
+    }
+
     public class ImageView : View
     {
         public ImageView(Context context) : base(context) { }

@@ -4,6 +4,7 @@ using Android.Content.PM;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;
+using Android.Runtime;
 using Android.Support.V7.App;
 using Android.Text.Util;
 using Android.Views;
@@ -125,11 +126,11 @@ namespace LantaRex.Droid.Activities
 
         private View GetCellBasedOnType(ResultCellType cellType)
         {
-            if (cellType == ResultCellType.CountryCell)
+            if (cellType == ResultCellType.DestinationResult)
             {
                 return LayoutInflater.Inflate(Resource.Layout.ResultCountryCell, null);
             }
-            else if (cellType == ResultCellType.SectionCell)
+            else if (cellType == ResultCellType.DestinationSection)
             {
                 return LayoutInflater.Inflate(Resource.Layout.ResultSectionCell, null);
             }
@@ -139,18 +140,18 @@ namespace LantaRex.Droid.Activities
 
         private View GetPopulatedCellFromItem(View view, ResultCell item)
         {
-            if (item.CellType == ResultCellType.CountryCell)
+            if (item.CellType == ResultCellType.DestinationResult)
             {
                 return GetPopulatedCountryCell(view, item);
             }
-            else if (item.CellType == ResultCellType.SectionCell)
+            else if (item.CellType == ResultCellType.DestinationSection)
             {
                 return GetPopulatedSectionHeaderCell(view, item);
             }
 
             // The casts in the populate methods assume CellType matches the runtime type:
-            // CountryCell to DestinationResult, SectionCell to DestinationSection, anything else
-            // to DestinationSubsection.
+            // DestinationResult and DestinationSection to their own classes, anything else to
+            // DestinationSubsection.
             return GetPopulatedResultSubsectionCell(view, item);
         }
 
@@ -204,7 +205,7 @@ namespace LantaRex.Droid.Activities
             // The Last() check runs first and short-circuits, so itemIndex + 1 is only read when a
             // following cell exists; the item always comes from visibleResultCells, so the list is
             // never empty here.
-            return item == visibleResultCells.Last() || visibleResultCells[itemIndex + 1].CellType == ResultCellType.CountryCell;
+            return item == visibleResultCells.Last() || visibleResultCells[itemIndex + 1].CellType == ResultCellType.DestinationResult;
         }
 
         private View GetPopulatedSectionHeaderCell(View view, ResultCell item)
@@ -666,7 +667,7 @@ namespace LantaRex.Droid.Activities
                        "OK", null, "NO");
         }
 
-        private void LogOut()
+        protected void LogOut()
         {
             var options = Android.Support.V4.App.ActivityOptionsCompat.MakeCustomAnimation(this,
                 Resource.Animation.abc_fade_in, Resource.Animation.abc_fade_out);

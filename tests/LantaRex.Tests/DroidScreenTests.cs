@@ -1,0 +1,94 @@
+using System;
+using Android.Emulator;
+using LantaRex.BusinessObjects;
+using LantaRex.Droid.Activities;
+using LantaRex.Presentation.Views;
+using Xunit;
+
+namespace LantaRex.Tests
+{
+    /// <summary>
+    /// The app's screens on the device stand-in, against the web service stand-in: the launcher
+    /// runs and every command goes through the activities as a user's would.
+    /// </summary>
+    public class DroidScreenTests : StorageTest
+    {
+        private readonly Device device = new Device(typeof(LoginActivity).Assembly);
+
+        public DroidScreenTests()
+        {
+            device.StartLauncher();
+        }
+
+        private string SignIn(string password = "agent-pass")
+        {
+            device.Run("type login_username agent@example.com");
+            device.Run("type login_password " + password);
+            return device.Run("tap login_button");
+        }
+
+        [Fact]
+        public void SigningInReachesTheMainScreenShowingTheUser()
+        {
+            Assert.StartsWith("== MainActivity", SignIn());
+            Assert.Contains("menu_username (TextView): agent@example.com", device.Run("tap main_side_menu"));
+        }
+
+        [Fact]
+        public void AWrongPasswordShowsTheInvalidCredentialsError()
+        {
+            var screen = SignIn("wrong-pass");
+
+            Assert.StartsWith("== LoginActivity", screen);
+            Assert.Contains("Credentials are invalid. Try again.", screen);
+        }
+
+        [Fact]
+        public void LoggingOutReturnsToTheLoginScreenWithTheSavedCredentials()
+        {
+            device.Run("tap login_savecredentials");
+            SignIn();
+            device.Run("tap main_side_menu");
+            Assert.Contains("Are you sure you want to log out?", device.Run("tap menu_nav_logout"));
+
+            var screen = device.Run("press YES");
+
+            Assert.StartsWith("== LoginActivity", screen);
+            Assert.Contains("login_password (EditText): agent-pass", screen);
+            Assert.Contains("[x] Save credentials", screen);
+            Assert.Equal("(the app is closed)\n", device.Run("back"));
+        }
+
+        [Fact]
+        public void TheScannerAsksForTheCameraThenRefusesWithoutTheLicence()
+        {
+            SignIn();
+            Assert.Contains("-- dialog: Permission --", device.Run("tap main_scanbutton"));
+
+            var screen = device.Run("press Allow");
+
+            Assert.StartsWith("== ScanActivity", screen);
+            Assert.Contains("The scanner failed to initialize.", screen);
+            Assert.StartsWith("== MainActivity", device.Run("press OK"));
+        }
+
+        [Fact]
+        public void AnMrzHandedBackToTheMainScreenOpensTheMireniaResult()
+        {
+            SignIn();
+            device.Run("tap main_scanbutton");
+            var mrz = new MrzScanInfo
+            {
+                DocTypeID = (int)DocumentTypeID.PassportGeneric, DocumentTypeCode = "P<", Surname = "SMITH", GivenNames = "JOHN",
+                DOB = new DateTime(1980, 4, 12), Gender = "M", Nationality = "GBR", CountryOfIssue = "GBR", Expiry = DateTime.Today.AddYears(5)
+            };
+            device.Post(() => ((IScanView)device.Top).SendMRZInfoBackToMainScreen(mrz));
+
+            var screen = device.Run("show");
+
+            Assert.StartsWith("== MireniaResultActivity", screen);
+            Assert.Contains("passengerNameTextView (TextView): SMITH, JOHN", screen);
+            Assert.Contains("statusLabelView (TextView): OK to Board", screen);
+        }
+    }
+}
