@@ -2,7 +2,6 @@
 // the activity marked MainLauncher on the text-mode device and passes it the commands read from
 // standard input, until `quit`, the end of input, or the app's last screen closes.
 using System;
-using System.IO;
 using System.Reflection;
 using Android.Emulator;
 
@@ -12,17 +11,7 @@ namespace AndroidHost
     {
         public static int Main()
         {
-            Assembly app;
-            try
-            {
-                app = Assembly.Load(new AssemblyName("LantaRex.Droid"));
-            }
-            catch (FileNotFoundException)
-            {
-                Console.WriteLine("LantaRex.Droid is not there yet: the app is not installed on this device.");
-                return 1;
-            }
-            var device = new Device(app);
+            var device = new Device(Assembly.Load(new AssemblyName("LantaRex.Droid")));
             try
             {
                 device.StartLauncher();
