@@ -33,12 +33,14 @@ namespace LantaRex.Tests
             {
                 scanner.SetScanTypeAndShowScanner(ScanType.Flight, ScannerMode.Full);
             }
-            (MrzScanInfo, BoardingPassScanInfo, string) captured = default;
-            scanner.MrzCaptured += (s, e) => captured.Item1 = e.CapturedMrzScanInfo;
-            scanner.FlightCaptured += (s, e) => captured.Item2 = e.CapturedBoardingPassData;
-            scanner.ErrorRaised += (s, e) => captured.Item3 = e.Message;
+            MrzScanInfo mrz = null;
+            BoardingPassScanInfo pass = null;
+            string error = null;
+            scanner.MrzCaptured += (s, e) => mrz = e.CapturedMrzScanInfo;
+            scanner.FlightCaptured += (s, e) => pass = e.CapturedBoardingPassData;
+            scanner.ErrorRaised += (s, e) => error = e.Message;
             scanner.OnCompleted((int)DocReaderActionConstants.Complete, results, null);
-            return captured;
+            return (mrz, pass, error);
         }
 
         [Fact]
