@@ -70,6 +70,49 @@ namespace Android.App
         public void Finish() => IsFinishing = true;
         public void FinishAffinity() => Device.Current.FinishFrom(this);
     }
+
+    /// <summary>The date picker: on the device a dialog whose field "date" holds yyyy-MM-dd.</summary>
+    public class DatePickerDialog : Android.Support.V7.App.AlertDialog
+    {
+        public DatePickerDialog(Context context, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth)
+        {
+            this.context = context;
+            title = "Set date";
+            var field = Picker(context, "date", new DateTime(year, monthOfYear + 1, dayOfMonth).ToString("yyyy-MM-dd"));
+            buttons.Add(("OK", -1, (s, e) => callBack(this, new DateSetEventArgs(Parse(field, "yyyy-MM-dd")))));
+            buttons.Add(("Cancel", -2, null));
+        }
+
+        public class DateSetEventArgs : EventArgs
+        {
+            public DateSetEventArgs(DateTime date) { Date = date; }
+            public DateTime Date { get; }
+        }
+    }
+
+    /// <summary>The time picker: on the device a dialog whose field "time" holds HH:mm.</summary>
+    public class TimePickerDialog : Android.Support.V7.App.AlertDialog
+    {
+        public TimePickerDialog(Context context, EventHandler<TimeSetEventArgs> callBack, int hourOfDay, int minute, bool is24HourView)
+        {
+            this.context = context;
+            title = "Set time";
+            var field = Picker(context, "time", $"{hourOfDay:00}:{minute:00}");
+            buttons.Add(("OK", -1, (s, e) =>
+            {
+                var time = Parse(field, "HH:mm");
+                callBack(this, new TimeSetEventArgs(time.Hour, time.Minute));
+            }));
+            buttons.Add(("Cancel", -2, null));
+        }
+
+        public class TimeSetEventArgs : EventArgs
+        {
+            public TimeSetEventArgs(int hourOfDay, int minute) { HourOfDay = hourOfDay; Minute = minute; }
+            public int HourOfDay { get; }
+            public int Minute { get; }
+        }
+    }
 }
 
 namespace Android.Content
@@ -244,6 +287,19 @@ namespace Android.Support.V7.App
 
         public void Show() => Device.Current.ShowDialog(this);
         public void Dismiss() => Device.Current.DismissDialog(this);
+
+        /// <summary>A picker's field, named on the device's screen since it has no id of the app's.</summary>
+        internal Android.Widget.EditText Picker(Context context, string name, string text)
+        {
+            var field = new Android.Widget.EditText(context) { Text = text };
+            field.deviceName = name;
+            view = field;
+            return field;
+        }
+
+        internal static DateTime Parse(Android.Widget.EditText field, string format) =>
+            DateTime.TryParseExact(field.Text, format, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var value)
+                ? value : throw new Device.CommandException($"{field.deviceName} takes {format}");
 
         public class Builder : Java.Lang.Object
         {

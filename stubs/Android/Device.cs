@@ -132,7 +132,7 @@ namespace Android.Emulator
         View VisibleView(string name)
         {
             var root = TopDialog != null ? TopDialog.view : Top?.content;
-            return Visible(root).FirstOrDefault(view => App.Name("Id", view.Id) == name)
+            return Visible(root).FirstOrDefault(view => (App.Name("Id", view.Id) ?? view.deviceName) == name)
                 ?? throw new CommandException($"no view {name} on this screen");
         }
 
@@ -175,7 +175,7 @@ namespace Android.Emulator
         void Render(View view, StringBuilder screen, string indent)
         {
             if (!Shown(view)) return;
-            var name = App.Name("Id", view.Id);
+            var name = App.Name("Id", view.Id) ?? view.deviceName;
             var text = view is CheckBox box ? $"[{(box.Checked ? "x" : " ")}] {box.Text}" : view is TextView t ? (t.Text.Length > 0 || t.Hint == null ? t.Text : $"[{t.Hint}]")
                 : view is ImageView image ? App.Name("Drawable", image.imageResource) : null;
             if (name != null || !string.IsNullOrEmpty(text))

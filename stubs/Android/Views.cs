@@ -22,6 +22,7 @@ namespace Android.Views
 
         public Context Context { get; }
         public int Id { get; set; }
+        internal string deviceName;
         public Java.Lang.Object Tag { get; set; }
         public ViewStates Visibility { get; set; }
         public float Alpha { get; set; } = 1;

@@ -8,25 +8,39 @@ using Xunit;
 namespace LantaRex.Tests
 {
     /// <summary>
-    /// The app's screens on the device stand-in, against the web service stand-in: the launcher
-    /// runs and every command goes through the activities as a user's would.
+    /// The app on the device stand-in, against the web service stand-in: the launcher runs and
+    /// every command goes through the activities as a user's would.
     /// </summary>
-    public class DroidScreenTests : StorageTest
+    public abstract class DeviceTest : StorageTest
     {
-        private readonly Device device = new Device(typeof(LoginActivity).Assembly);
+        protected readonly Device device = new Device(typeof(LoginActivity).Assembly);
 
-        public DroidScreenTests()
+        protected DeviceTest()
         {
             device.StartLauncher();
         }
 
-        private string SignIn(string password = "agent-pass")
+        protected string SignIn(string password = "agent-pass")
         {
             device.Run("type login_username agent@example.com");
             device.Run("type login_password " + password);
             return device.Run("tap login_button");
         }
 
+        /// <summary>
+        /// The scan screen opened from the main screen hands the MRZ back, as the document reader
+        /// would behind the licence; returns the screen then shown.
+        /// </summary>
+        protected string ScanMrz(MrzScanInfo mrz)
+        {
+            device.Run("tap main_scanbutton");
+            device.Post(() => ((IScanView)device.Top).SendMRZInfoBackToMainScreen(mrz));
+            return device.Run("show");
+        }
+    }
+
+    public class DroidScreenTests : DeviceTest
+    {
         [Fact]
         public void SigningInReachesTheMainScreenShowingTheUser()
         {
@@ -76,15 +90,13 @@ namespace LantaRex.Tests
         public void AnMrzHandedBackToTheMainScreenOpensTheMireniaResult()
         {
             SignIn();
-            device.Run("tap main_scanbutton");
             var mrz = new MrzScanInfo
             {
                 DocTypeID = (int)DocumentTypeID.PassportGeneric, DocumentTypeCode = "P<", Surname = "SMITH", GivenNames = "JOHN",
                 DOB = new DateTime(1980, 4, 12), Gender = "M", Nationality = "GBR", CountryOfIssue = "GBR", Expiry = DateTime.Today.AddYears(5)
             };
-            device.Post(() => ((IScanView)device.Top).SendMRZInfoBackToMainScreen(mrz));
 
-            var screen = device.Run("show");
+            var screen = ScanMrz(mrz);
 
             Assert.StartsWith("== MireniaResultActivity", screen);
             Assert.Contains("passengerNameTextView (TextView): SMITH, JOHN", screen);
