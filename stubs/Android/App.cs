@@ -144,6 +144,13 @@ namespace Android.Content
 
         public Type Component { get; set; }
         public Bundle Extras { get; private set; }
+        public ActivityFlags Flags { get; private set; }
+
+        public Intent AddFlags(ActivityFlags flags)
+        {
+            Flags |= flags;
+            return this;
+        }
 
         public Intent PutExtra(string name, string value)
         {
@@ -154,6 +161,9 @@ namespace Android.Content
 
         public string GetStringExtra(string name) => Extras?.GetString(name);
     }
+
+    [Flags]
+    public enum ActivityFlags { ClearTop = 0x4000000 }
 
     public class DialogClickEventArgs : EventArgs
     {

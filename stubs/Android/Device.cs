@@ -252,6 +252,9 @@ namespace Android.Emulator
             activity.AttachBaseContext(appContext);
             var previous = Top;
             previous?.OnPause();
+            // ClearTop: the running instance of the activity and every one above it finish.
+            var cleared = (intent.Flags & ActivityFlags.ClearTop) != 0 ? stack.FindIndex(running => running.GetType() == type) : -1;
+            for (int i = cleared; i >= 0 && i < stack.Count; i++) stack[i].Finish();
             stack.Add(activity);
             activity.OnCreate(null);
             if (!activity.IsFinishing)

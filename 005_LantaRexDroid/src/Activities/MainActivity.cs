@@ -112,6 +112,7 @@ namespace LantaRex.Droid.Activities
 
         public void OpenFlightsScreen()
         {
+            StartActivity(new Intent(this, typeof(FlightListActivity)));
         }
 
         public void ProcessQueryListForResult(string passengerFullName, MireniaQueryList mireniaRequestList)

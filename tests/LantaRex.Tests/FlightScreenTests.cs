@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using LantaRex.BusinessLayer;
+using LantaRex.BusinessObjects;
+using Xunit;
+
+namespace LantaRex.Tests
+{
+    /// <summary>
+    /// The flight list, passenger list and passenger detail screens, reached from the main screen.
+    /// </summary>
+    public class FlightScreenTests : DeviceTest
+    {
+        /// <summary>Each flight row as its flight number and passenger total.</summary>
+        private static string[] Flights(string screen) =>
+            Regex.Matches(screen, @"flightnumber \(TextView\): (\w+)[\s\S]*?passengerstotal \(TextView\): (\d+)")
+                .Select(m => m.Groups[1].Value + " " + m.Groups[2].Value).ToArray();
+
+        private static string[] Passengers(string screen) =>
+            Regex.Matches(screen, @"paxcell_name \(TextView\): (.+)").Select(m => m.Groups[1].Value).ToArray();
+
+        [Fact]
+        public void TheFlightListPutsTheFlightsInTheirTabsWithPassengerCountsAndSearchNarrowsThem()
+        {
+            SignIn();
+
+            Assert.Equal(new[] { "XQXQ101 2", "XQXQ102 1", "XR103 1" }, Flights(device.Run("tap main_flightsbutton")));
+            Assert.Equal(new[] { "XQXQ201 2", "XQXQ202 1", "XR301 1", "XQXQ203 1" }, Flights(device.Run("item flightlist_pager 1")));
+            Assert.Equal(new[] { "XQXQ401 1", "XQXQ402 1", "XQXQ403 1", "XR302 1" }, Flights(device.Run("item flightlist_pager 2")));
+            Assert.Empty(Flights(device.Run("type flightlist_search cdg")));
+            Assert.Equal(new[] { "XQXQ202 1" }, Flights(device.Run("item flightlist_pager 1")));
+        }
+
+        [Fact]
+        public void ChoosingAFlightListsItsPassengersWithThePnlAndSearchNarrowsThem()
+        {
+            SignIn();
+            device.Run("tap main_flightsbutton");
+            device.Run("item flightlist_pager 1");
+
+            Assert.Equal(new[] { "MULLER, HANS", "SMITH, JOHNMR" }, Passengers(device.Run("item flightList 0")));
+            Assert.Contains("-- dialog: PNL --\n1MULLER/HANSMR .L/K7Q2ZF\n1SMITH/JOHNMR .L/K7Q2ZD\n", device.Run("tap paxlist_pnl"));
+            device.Run("press OK");
+            Assert.Equal(new[] { "SMITH, JOHNMR" }, Passengers(device.Run("type paxlist_search john")));
+        }
+
+        [Fact]
+        public async Task APassengersDetailShowsTheOverrideAndNewScanOpensTheScannerFromTheMainScreen()
+        {
+            var flight = (await FlightFacade.GetFlights(new FlightFilterCriteria
+            {
+                ScheduledDepartureStartDate = DateTime.UtcNow.AddDays(-30), ScheduledDepartureEndDate = DateTime.UtcNow.AddDays(30), CreatedBy = "agent@example.com"
+            })).Single(f => f.FlightNo == "XQ402");
+            await PassengerFacade.LogOverride(new List<Guid> { (await PassengerFacade.GetPassengers(flight.ID)).Single().ID }, "Visa seen at the desk");
+            SignIn();
+            device.Run("tap main_flightsbutton");
+            device.Run("item flightlist_pager 2");
+            device.Run("item flightList 1");
+
+            var screen = device.Run("item paxlist_list 0");
+
+            Assert.Contains("paxdetail_name (TextView): BROWN, JAMES\npaxdetail_dob (TextView): 10 Oct 1970\n", screen);
+            Assert.Contains("paxdetail_overridereason (TextView): Visa seen at the desk\npaxdetail_overrideusername (TextView): agent@example.com\n", screen);
+            Assert.StartsWith("== ScanActivity", device.Run("tap paxdetail_newscan"));
+            Assert.StartsWith("== MainActivity", device.Run("press Deny"));
+            Assert.Equal("(the app is closed)\n", device.Run("back"));
+        }
+    }
+}
