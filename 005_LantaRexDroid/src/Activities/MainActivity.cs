@@ -22,6 +22,7 @@ namespace LantaRex.Droid.Activities
     public class MainActivity : BaseActivity, IMainView
     {
         private readonly int MRZ_SCAN_REQUEST = 3;
+        private readonly int POTENTIAL_MATCH_REQUEST = 5;
 
         MainPresenter presenter;
 
@@ -48,6 +49,11 @@ namespace LantaRex.Droid.Activities
             {
                 var mrz = JsonSerialization.Deserialize<MrzScanInfo>(data.GetStringExtra("mrz_data"));
                 await presenter.UseMrzToCreateMireniaRequest(mrz);
+            }
+            if (requestCode == POTENTIAL_MATCH_REQUEST)
+            {
+                var flight = JsonSerialization.Deserialize<FlightInfo>(data.GetStringExtra("flight"));
+                await presenter.FuzzierMatchSelected(flight.ID);
             }
         }
 
@@ -148,10 +154,16 @@ namespace LantaRex.Droid.Activities
 
         public void BeginBpScanOrManualEntryWorkflow(MrzScanInfo mrzInfo)
         {
+            var intent = new Intent(this, typeof(FlightEntryWorkflowActivity));
+            intent.PutExtra("mrz_data", JsonSerialization.Serialize(mrzInfo));
+            StartActivity(intent);
         }
 
         public void OpenPotentialMatchesScreen(FlightList list)
         {
+            var intent = new Intent(this, typeof(FlightSelectionActivity));
+            intent.PutExtra("flights", JsonSerialization.Serialize(list));
+            StartActivityForResult(intent, POTENTIAL_MATCH_REQUEST);
         }
 
         public void ShowHelp()
