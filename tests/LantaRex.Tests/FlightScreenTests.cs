@@ -27,11 +27,11 @@ namespace LantaRex.Tests
         {
             SignIn();
 
-            Assert.Equal(new[] { "XQXQ101 2", "XQXQ102 1", "XR103 1" }, Flights(device.Run("tap main_flightsbutton")));
-            Assert.Equal(new[] { "XQXQ201 2", "XQXQ202 1", "XR301 1", "XQXQ203 1" }, Flights(device.Run("item flightlist_pager 1")));
-            Assert.Equal(new[] { "XQXQ401 1", "XQXQ402 1", "XQXQ403 1", "XR302 1" }, Flights(device.Run("item flightlist_pager 2")));
+            Assert.Equal(new[] { "XQ101 2", "XQ102 1", "103 1" }, Flights(device.Run("tap main_flightsbutton")));
+            Assert.Equal(new[] { "XQ201 2", "XQ202 1", "301 1", "XQ203 1" }, Flights(device.Run("item flightlist_pager 1")));
+            Assert.Equal(new[] { "XQ401 1", "XQ402 1", "XQ403 1", "302 1" }, Flights(device.Run("item flightlist_pager 2")));
             Assert.Empty(Flights(device.Run("type flightlist_search cdg")));
-            Assert.Equal(new[] { "XQXQ202 1" }, Flights(device.Run("item flightlist_pager 1")));
+            Assert.Equal(new[] { "XQ202 1" }, Flights(device.Run("item flightlist_pager 1")));
         }
 
         [Fact]
@@ -53,7 +53,7 @@ namespace LantaRex.Tests
             var flight = (await FlightFacade.GetFlights(new FlightFilterCriteria
             {
                 ScheduledDepartureStartDate = DateTime.UtcNow.AddDays(-30), ScheduledDepartureEndDate = DateTime.UtcNow.AddDays(30), CreatedBy = "agent@example.com"
-            })).Single(f => f.FlightNo == "XQ402");
+            })).Single(f => f.FlightNo == "402");
             await PassengerFacade.LogOverride(new List<Guid> { (await PassengerFacade.GetPassengers(flight.ID)).Single().ID }, "Visa seen at the desk");
             SignIn();
             device.Run("tap main_flightsbutton");

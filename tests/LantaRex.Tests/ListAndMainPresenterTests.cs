@@ -107,7 +107,7 @@ namespace LantaRex.Tests
             await presenter.UseMrzToCreateMireniaRequest(Scan(11, "SMITH", "JOHN", new DateTime(2000, 1, 1)));
 
             var flight = Assert.Single(view.PotentialMatches);
-            Assert.Equal("XQ201", flight.FlightNo);
+            Assert.Equal("201", flight.FlightNo);
             Assert.Null(view.Queries);
 
             await presenter.FuzzierMatchSelected(flight.ID);
@@ -157,13 +157,13 @@ namespace LantaRex.Tests
             presenter.ViewCreated();
             await view.Loaded.Task.WaitAsync(TimeSpan.FromSeconds(20));
 
-            Assert.Contains(view.Past, f => f.FlightNo == "XQ101");
-            Assert.Equal(new[] { "XQ201", "XQ202", "XR301", "XQ203" }, view.Today.Select(f => f.FlightNo));
-            Assert.Contains(view.Upcoming, f => f.FlightNo == "XQ401");
-            Assert.Equal(2, view.Today.Single(f => f.FlightNo == "XQ201").PassengersTotal);
+            Assert.Contains(view.Past, f => f.FlightNo == "101");
+            Assert.Equal(new[] { "201", "202", "301", "203" }, view.Today.Select(f => f.FlightNo));
+            Assert.Contains(view.Upcoming, f => f.FlightNo == "401");
+            Assert.Equal(2, view.Today.Single(f => f.FlightNo == "201").PassengersTotal);
 
             presenter.FilterFlightsFromSearchString("cdg");
-            Assert.Equal(new[] { "XQ202", "XR103" }, view.Today.Concat(view.Past).Concat(view.Upcoming).Select(f => f.FlightNo));
+            Assert.Equal(new[] { "202", "103" }, view.Today.Concat(view.Past).Concat(view.Upcoming).Select(f => f.FlightNo));
         }
 
         [Fact]
@@ -174,7 +174,7 @@ namespace LantaRex.Tests
             {
                 ScheduledDepartureStartDate = DateTime.UtcNow.AddDays(-30), ScheduledDepartureEndDate = DateTime.UtcNow.AddDays(30), CreatedBy = "agent@example.com"
             });
-            var presenter = new PassengerListPresenter(view, flights.Single(f => f.FlightNo == "XQ201").ID);
+            var presenter = new PassengerListPresenter(view, flights.Single(f => f.FlightNo == "201").ID);
             presenter.ViewCreated();
             await view.Loaded.Task.WaitAsync(TimeSpan.FromSeconds(20));
 

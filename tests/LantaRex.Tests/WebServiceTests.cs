@@ -67,7 +67,7 @@ namespace LantaRex.Tests
             });
             var numbers = flights.Select(f => f.FlightNo).ToList();
 
-            Assert.Equal((true, true, false), (numbers.Contains("XQ101"), numbers.Contains("XR103"), numbers.Contains("ZY900")));
+            Assert.Equal((true, true, false), (numbers.Contains("101"), numbers.Contains("103"), numbers.Contains("ZY900")));
             Assert.Equal(new[] { -1, 0, 1 }, flights.Select(f => Math.Sign((f.ScheduledDepartureTimestampUTC.Value.Date - DateTime.UtcNow.Date).Days)).Distinct().OrderBy(d => d));
         }
 
@@ -86,9 +86,9 @@ namespace LantaRex.Tests
         // Only today's flights are compared, since yesterday's and tomorrow's fall in or out of
         // the day either side of now with the time of the run.
         [Theory]
-        [InlineData("", "", "", "XQ201 XQ202 XQ203 XR301")]
-        [InlineData("smith", "john", "", "XQ201")]
-        [InlineData("", "", "cdg", "XQ202")]
+        [InlineData("", "", "", "201 202 203 301")]
+        [InlineData("smith", "john", "", "201")]
+        [InlineData("", "", "cdg", "202")]
         [InlineData("KUMAR", "RAVI", "LHR", "")]
         public async Task FindingAFlightMatchesNamesAndOriginAmongTheAccountsFlights(string lastName, string firstName, string origin, string expected)
         {
@@ -100,8 +100,8 @@ namespace LantaRex.Tests
         // Two JOHN SMITHs are in scope: on XQ101 five days ago with the DOB, and on XQ201 today as
         // JOHNMR with another DOB.
         [Theory]
-        [InlineData(30, "1980-04-12", "XQ101 JOHN")]
-        [InlineData(1, null, "XQ201 JOHNMR")]
+        [InlineData(30, "1980-04-12", "101 JOHN")]
+        [InlineData(1, null, "201 JOHNMR")]
         public async Task TheStrictMrzMatchNeedsTheDobAndTheFuzzyOneToday(int days, string dob, string expected)
         {
             var queries = await PassengerFacade.GetFlightPassengersMatchingMrz(new PassengerFilterCriteria

@@ -78,9 +78,7 @@ namespace LantaRex.Presentation.Mappers
 
             if (transitPoints == null || transitPoints.Count == 0)
             {
-                // Unlike the branches below, this one returns the flight number without the
-                // company code in front of it.
-                return request.FlightNo;
+                return request.CompanyCode + request.FlightNo;
             }
 
             if (request.DestinationAirport == responseCode)
