@@ -144,6 +144,7 @@ namespace LantaRex.Droid.Activities
 
         public void OpenSettings()
         {
+            StartActivity(new Intent(this, typeof(SettingsActivity)));
         }
 
         public void BeginBpScanOrManualEntryWorkflow(MrzScanInfo mrzInfo)
