@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading.Tasks;
 using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
 using LantaRex.Presentation.Views;
@@ -17,13 +16,7 @@ namespace LantaRex.Tests
     /// </summary>
     public class CheckScreenTests : DeviceTest
     {
-        private static MrzScanInfo Passport(string surname, string givenNames, DateTime dob, string nationality) => new MrzScanInfo
-        {
-            DocTypeID = (int)DocumentTypeID.PassportGeneric, DocumentTypeCode = "P<", Surname = surname, GivenNames = givenNames,
-            DOB = dob, Gender = "M", Nationality = nationality, CountryOfIssue = nationality, Expiry = DateTime.Today.AddYears(5)
-        };
-
-        private static readonly MrzScanInfo Smith = Passport("SMITH", "JOHN", new DateTime(1980, 4, 12), "GBR");
+        private static readonly MrzScanInfo Smith = Passport("SMITH", "JOHN", new DateTime(1980, 4, 12));
 
         /// <summary>PATEL ANIKA of India flies LHR to DXB on XQ101, where she needs a visa.</summary>
         private string CheckPatel()
@@ -44,6 +37,7 @@ namespace LantaRex.Tests
         {
             SignIn();
             var screen = ScanMrz(Smith);
+            Assert.Contains("passengerNameTextView (TextView): SMITH, JOHN\n", screen);
             Assert.Contains("statusLabelView (TextView): OK to Board", screen);
             Assert.Equal(new[] { "LHR - DXB", "DXB - SIN" }, Regex.Matches(screen, @"countryRouteView \(TextView\): (.*)").Select(m => m.Groups[1].Value));
 
@@ -109,7 +103,7 @@ namespace LantaRex.Tests
         }
 
         [Fact]
-        public async Task AnOverrideWithAReasonClosesWithTheOverriddenMessageAndIsLoggedOnThePassenger()
+        public void AnOverrideWithAReasonClosesWithTheOverriddenMessageAndThePassengerShowsIt()
         {
             CheckPatel();
             Assert.Contains("[Enter reason here (required)]", device.Run("tap overrideButton"));
@@ -119,13 +113,11 @@ namespace LantaRex.Tests
 
             Assert.StartsWith("== MainActivity", screen);
             Assert.Contains("toast: Passenger overridden. OK to Board.", screen);
-            var queries = await PassengerFacade.GetFlightPassengersMatchingMrz(new PassengerFilterCriteria
-            {
-                ScheduledDepartureStartDate = DateTime.UtcNow.AddDays(-30), ScheduledDepartureEndDate = DateTime.UtcNow.AddDays(30),
-                Email = "agent@example.com", LastName = "PATEL", FirstName = "ANIKA", DOB = new DateTime(1991, 9, 30)
-            });
-            var passenger = await PassengerFacade.GetPassenger(queries.Single().Passenger.ID);
-            Assert.Equal((true, "Visa seen at the desk"), (passenger.WasOverridden, passenger.OverrideReason));
+            device.Run("tap main_flightsbutton");
+            device.Run("item flightList 0");
+            screen = device.Run("item paxlist_list 0");
+            Assert.Contains("paxdetail_name (TextView): PATEL, ANIKA\n", screen);
+            Assert.Contains("paxdetail_overridereason (TextView): Visa seen at the desk\npaxdetail_overrideusername (TextView): agent@example.com\n", screen);
         }
 
         [Fact]

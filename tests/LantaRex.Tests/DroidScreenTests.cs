@@ -27,6 +27,12 @@ namespace LantaRex.Tests
             return device.Run("tap login_button");
         }
 
+        protected static MrzScanInfo Passport(string surname, string givenNames, DateTime dob, string nationality = "GBR") => new MrzScanInfo
+        {
+            DocTypeID = (int)DocumentTypeID.PassportGeneric, DocumentTypeCode = "P<", Surname = surname, GivenNames = givenNames,
+            DOB = dob, Gender = "M", Nationality = nationality, CountryOfIssue = nationality, Expiry = DateTime.Today.AddYears(5)
+        };
+
         /// <summary>
         /// The scan screen opened from the main screen hands the MRZ back, as the document reader
         /// would behind the licence; returns the screen then shown.
@@ -84,23 +90,6 @@ namespace LantaRex.Tests
             Assert.StartsWith("== ScanActivity", screen);
             Assert.Contains("The scanner failed to initialize.", screen);
             Assert.StartsWith("== MainActivity", device.Run("press OK"));
-        }
-
-        [Fact]
-        public void AnMrzHandedBackToTheMainScreenOpensTheMireniaResult()
-        {
-            SignIn();
-            var mrz = new MrzScanInfo
-            {
-                DocTypeID = (int)DocumentTypeID.PassportGeneric, DocumentTypeCode = "P<", Surname = "SMITH", GivenNames = "JOHN",
-                DOB = new DateTime(1980, 4, 12), Gender = "M", Nationality = "GBR", CountryOfIssue = "GBR", Expiry = DateTime.Today.AddYears(5)
-            };
-
-            var screen = ScanMrz(mrz);
-
-            Assert.StartsWith("== MireniaResultActivity", screen);
-            Assert.Contains("passengerNameTextView (TextView): SMITH, JOHN", screen);
-            Assert.Contains("statusLabelView (TextView): OK to Board", screen);
         }
     }
 }

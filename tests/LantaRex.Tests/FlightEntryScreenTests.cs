@@ -14,12 +14,6 @@ namespace LantaRex.Tests
     /// </summary>
     public class FlightEntryScreenTests : DeviceTest
     {
-        private static MrzScanInfo Passport(string surname, string givenNames, DateTime dob) => new MrzScanInfo
-        {
-            DocTypeID = (int)DocumentTypeID.PassportGeneric, DocumentTypeCode = "P<", Surname = surname, GivenNames = givenNames,
-            DOB = dob, Gender = "M", Nationality = "GBR", CountryOfIssue = "GBR", Expiry = DateTime.Today.AddYears(5)
-        };
-
         private string OpenWorkflow()
         {
             SignIn();

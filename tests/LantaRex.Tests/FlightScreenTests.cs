@@ -1,10 +1,5 @@
-using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Threading.Tasks;
-using LantaRex.BusinessLayer;
-using LantaRex.BusinessObjects;
 using Xunit;
 
 namespace LantaRex.Tests
@@ -48,13 +43,8 @@ namespace LantaRex.Tests
         }
 
         [Fact]
-        public async Task APassengersDetailShowsTheOverrideAndNewScanOpensTheScannerFromTheMainScreen()
+        public void APassengersDetailShowsTheNameAndDateOfBirthAndNewScanOpensTheScannerFromTheMainScreen()
         {
-            var flight = (await FlightFacade.GetFlights(new FlightFilterCriteria
-            {
-                ScheduledDepartureStartDate = DateTime.UtcNow.AddDays(-30), ScheduledDepartureEndDate = DateTime.UtcNow.AddDays(30), CreatedBy = "agent@example.com"
-            })).Single(f => f.FlightNo == "402");
-            await PassengerFacade.LogOverride(new List<Guid> { (await PassengerFacade.GetPassengers(flight.ID)).Single().ID }, "Visa seen at the desk");
             SignIn();
             device.Run("tap main_flightsbutton");
             device.Run("item flightlist_pager 2");
@@ -63,7 +53,6 @@ namespace LantaRex.Tests
             var screen = device.Run("item paxlist_list 0");
 
             Assert.Contains("paxdetail_name (TextView): BROWN, JAMES\npaxdetail_dob (TextView): 10 Oct 1970\n", screen);
-            Assert.Contains("paxdetail_overridereason (TextView): Visa seen at the desk\npaxdetail_overrideusername (TextView): agent@example.com\n", screen);
             Assert.StartsWith("== ScanActivity", device.Run("tap paxdetail_newscan"));
             Assert.StartsWith("== MainActivity", device.Run("press Deny"));
             Assert.Equal("(the app is closed)\n", device.Run("back"));
