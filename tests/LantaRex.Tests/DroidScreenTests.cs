@@ -45,6 +45,9 @@ namespace LantaRex.Tests
         }
     }
 
+    /// <summary>
+    /// The login and main screens: sign-in, log-out and the scanner's licence refusal.
+    /// </summary>
     public class DroidScreenTests : DeviceTest
     {
         [Fact]
