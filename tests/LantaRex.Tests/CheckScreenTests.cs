@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
-using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
 using LantaRex.Presentation.Views;
 using LantaRex.ServiceLayer.Local;
@@ -123,9 +122,7 @@ namespace LantaRex.Tests
         [Fact]
         public void WithAutoSubmitOffTheSubmitButtonAppearsAndSubmits()
         {
-            var settings = SettingsFacade.GenerateSettingsListForThisDevice();
-            settings.PutSettingValue(SettingType.AutoSubmit, false.Serialize());
-            SettingsFacade.SaveSettings(settings);
+            SaveSettings((SettingType.AutoSubmit, false));
             SignIn();
 
             var screen = ScanMrz(Smith);

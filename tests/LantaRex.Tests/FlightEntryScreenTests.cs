@@ -1,5 +1,4 @@
 using System;
-using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
 using LantaRex.Presentation.Views;
 using LantaRex.ServiceLayer.Local;
@@ -18,6 +17,15 @@ namespace LantaRex.Tests
         {
             SignIn();
             return ScanMrz(Passport("NOBODY", "JANE", new DateTime(1980, 4, 12)));
+        }
+
+        /// <summary>Past the workflow's no-flights message, adds a flight the chosen way.</summary>
+        private string AddFlight(string choice)
+        {
+            OpenWorkflow();
+            device.Run("press OK");
+            device.Run("tap newflightentrywf_addflightbutton");
+            return device.Run("press " + choice);
         }
 
         /// <summary>Picks the first row the selection screen shows for the search.</summary>
@@ -47,10 +55,7 @@ namespace LantaRex.Tests
         [Fact]
         public void AManualLegEnteredThroughTheSelectionScreenAndThePickersIsListed()
         {
-            OpenWorkflow();
-            device.Run("press OK");
-            device.Run("tap newflightentrywf_addflightbutton");
-            Assert.StartsWith("== ManualFlightEntryActivity", device.Run("press Manual Entry"));
+            Assert.StartsWith("== ManualFlightEntryActivity", AddFlight("Manual Entry"));
 
             device.Run("type manuallyenterflight_flightno XQ 45");
             Select("manuallyenterflight_company", "XQ");
@@ -70,10 +75,7 @@ namespace LantaRex.Tests
         [Fact]
         public void AnArrivalBeforeTheDepartureShowsTheValidationError()
         {
-            OpenWorkflow();
-            device.Run("press OK");
-            device.Run("tap newflightentrywf_addflightbutton");
-            device.Run("press Manual Entry");
+            AddFlight("Manual Entry");
             Pick("manuallyenterflight_departuredate", "date", "2030-05-01");
             Pick("manuallyenterflight_departuretime", "time", "10:00");
             Pick("manuallyenterflight_arrivaldate", "date", "2030-05-01");
@@ -87,10 +89,7 @@ namespace LantaRex.Tests
         [Fact]
         public void TheQueryOfABoardingPassLegOpensTheMireniaResultAndKeepsTheItinerary()
         {
-            OpenWorkflow();
-            device.Run("press OK");
-            device.Run("tap newflightentrywf_addflightbutton");
-            device.Run("press Scan Boarding Pass");
+            AddFlight("Scan Boarding Pass");
             var pass = new BoardingPassScanInfo { OriginIATA = "LHR", DestinationIATA = "CDG", FlightNo = "XQ0201", CompanyCode = "XQ" };
             device.Post(() => ((IScanView)device.Top).SendFlightInfoBackToFlightWorkflow(pass));
             device.Run("show");
@@ -122,13 +121,8 @@ namespace LantaRex.Tests
         [Fact]
         public void TheFlightListShowsTheDefaultPortAndTheChosenFlightBecomesTheItinerary()
         {
-            var settings = SettingsFacade.GenerateSettingsListForThisDevice();
-            settings.PutSettingValue(SettingType.DeparturePort, JsonSerialization.Serialize("LHR"));
-            SettingsFacade.SaveSettings(settings);
-            OpenWorkflow();
-            device.Run("press OK");
-            device.Run("tap newflightentrywf_addflightbutton");
-            var screen = device.Run("press Flight List");
+            SaveSettings((SettingType.DeparturePort, "LHR"));
+            var screen = AddFlight("Flight List");
             Assert.Contains("searchselection_flairtext (TextView): Currently showing flights from your default port: LHR", screen);
             Assert.Contains("travelline (TextView): LHR > SIN", screen);
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LantaRex.BusinessLayer;
 using LantaRex.Presentation.ManualFlightEntry;
 using LantaRex.Presentation.Models;
 using LantaRex.Presentation.ViewModels;
@@ -104,10 +103,7 @@ namespace LantaRex.Tests
         [Fact]
         public void TheSettingsDefaultPortAndCarrierFillOnlyBlanks()
         {
-            var settings = SettingsFacade.GenerateSettingsListForThisDevice();
-            settings.PutSettingValue(SettingType.DeparturePort, JsonSerialization.Serialize("LHR"));
-            settings.PutSettingValue(SettingType.OperatingCarrier, JsonSerialization.Serialize("XQ"));
-            SettingsFacade.SaveSettings(settings);
+            SaveSettings((SettingType.DeparturePort, "LHR"), (SettingType.OperatingCarrier, "XQ"));
 
             var (blank, _) = Open();
             var (filled, _) = Open(new ManualFlightDataRestrictions { FixedOrigin = "DXB" }, new ManualFlightViewModel { Company = "EK" });

@@ -20,14 +20,6 @@ namespace LantaRex.Tests
 
         private static MrzScanInfo MrzOnly(string code) => new MrzScanInfo { DocTypeID = 0, DocumentTypeCode = code, CountryOfIssue = "ARE", VisaType = "C", Expiry = Expiry };
 
-        private static void SaveSettings(params (SettingType type, object value)[] values)
-        {
-            var settings = SettingsFacade.GenerateSettingsListForThisDevice();
-            foreach (var (type, value) in values)
-                settings.PutSettingValue(type, JsonSerialization.Serialize(value));
-            SettingsFacade.SaveSettings(settings);
-        }
-
         [Fact]
         public void AScanIsClassifiedByItsMappingOrAnUnknownTypeByItsMrzCode()
         {

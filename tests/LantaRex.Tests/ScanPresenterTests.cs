@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
 using LantaRex.Presentation;
 using LantaRex.Presentation.RegulaInterface;
@@ -52,14 +51,6 @@ namespace LantaRex.Tests
             }
             public void InitializeDatabase() { }
             public void StopScanner() { }
-        }
-
-        private static void SaveSettings(params (SettingType type, object value)[] values)
-        {
-            var settings = SettingsFacade.GenerateSettingsListForThisDevice();
-            foreach (var (type, value) in values)
-                settings.PutSettingValue(type, JsonSerialization.Serialize(value));
-            SettingsFacade.SaveSettings(settings);
         }
 
         private static View Capture(MrzScanInfo mrz, bool additional = false)

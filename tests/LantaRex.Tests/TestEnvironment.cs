@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
 using LantaRex.ServiceLayer.Base;
 using LantaRex.ServiceLayer.Local;
@@ -52,6 +53,15 @@ namespace LantaRex.Tests
             Map(61, "GreenCard", MireniaDocTypeApplicableAs.Residency, "GC");
             Map(70, "IdentityCard", MireniaDocTypeApplicableAs.PrimaryOrSecondary, "ID");
             Storage.DocTypeMappings = mappings;
+        }
+
+        /// <summary>Saves the device's settings with these values.</summary>
+        protected static void SaveSettings(params (SettingType type, object value)[] values)
+        {
+            var settings = SettingsFacade.GenerateSettingsListForThisDevice();
+            foreach (var (type, value) in values)
+                settings.PutSettingValue(type, JsonSerialization.Serialize(value));
+            SettingsFacade.SaveSettings(settings);
         }
 
         public void Dispose()
