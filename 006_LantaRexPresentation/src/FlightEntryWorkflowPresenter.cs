@@ -69,7 +69,7 @@ namespace LantaRex.Presentation
         /// </summary>
         public async void ButtonSelected(FlightWorkflowSelection key)
         {
-            if(key == FlightWorkflowSelection.ScanBP)
+            if(key == FlightWorkflowSelection.ScanBoardingPass)
             {
                 view.OpenBoardingPassScanner();
             }

@@ -44,9 +44,6 @@ namespace Android.App
 
         protected internal virtual void OnCreate(Bundle savedInstanceState) { }
         protected internal virtual void OnStart() { }
-        protected internal virtual void OnResume() { }
-        protected internal virtual void OnPause() { }
-        protected internal virtual void OnStop() { }
         protected internal virtual void OnDestroy() { }
         protected internal virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults) { }
@@ -130,11 +127,10 @@ namespace Android.Content
     public class ContextWrapper : Context
     {
         public ContextWrapper() { }
-        public ContextWrapper(Context baseContext) { BaseContext = baseContext; }
+        public ContextWrapper(Context baseContext) { }
         protected ContextWrapper(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public Context BaseContext { get; private set; }
-        protected internal virtual void AttachBaseContext(Context baseContext) => BaseContext = baseContext;
+        protected internal virtual void AttachBaseContext(Context baseContext) { }
     }
 
     public class Intent : Java.Lang.Object
@@ -296,7 +292,6 @@ namespace Android.Support.V7.App
         internal readonly List<(string Text, int Which, EventHandler<DialogClickEventArgs> Handler)> buttons = new List<(string, int, EventHandler<DialogClickEventArgs>)>();
 
         public void Show() => Device.Current.ShowDialog(this);
-        public void Dismiss() => Device.Current.DismissDialog(this);
 
         /// <summary>A picker's field, named on the device's screen since it has no id of the app's.</summary>
         internal Android.Widget.EditText Picker(Context context, string name, string text)

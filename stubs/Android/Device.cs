@@ -250,8 +250,6 @@ namespace Android.Emulator
             activity.caller = caller;
             activity.requestCode = requestCode;
             activity.AttachBaseContext(appContext);
-            var previous = Top;
-            previous?.OnPause();
             // ClearTop: the running instance of the activity and every one above it finish.
             var cleared = (intent.Flags & ActivityFlags.ClearTop) != 0 ? stack.FindIndex(running => running.GetType() == type) : -1;
             for (int i = cleared; i >= 0 && i < stack.Count; i++) stack[i].Finish();
@@ -260,9 +258,7 @@ namespace Android.Emulator
             if (!activity.IsFinishing)
             {
                 activity.OnStart();
-                activity.OnResume();
             }
-            previous?.OnStop();
         }
 
         /// <summary>FinishAffinity: the activity and every one below it finish.</summary>
@@ -281,7 +277,6 @@ namespace Android.Emulator
                 var wasTop = finished == Top;
                 stack.Remove(finished);
                 dialogs.RemoveAll(dialog => dialog.context == finished);
-                if (wasTop) finished.OnPause();
                 if (finished.caller != null && finished.requestCode >= 0 && stack.Contains(finished.caller) && !finished.caller.IsFinishing)
                 {
                     finished.caller.OnActivityResult(finished.requestCode, finished.resultCode, finished.resultData);
@@ -289,9 +284,7 @@ namespace Android.Emulator
                 if (wasTop && Top != null && !Top.IsFinishing)
                 {
                     Top.OnStart();
-                    Top.OnResume();
                 }
-                finished.OnStop();
                 finished.OnDestroy();
                 finished = stack.LastOrDefault(activity => activity.IsFinishing);
             }

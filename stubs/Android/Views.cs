@@ -17,10 +17,10 @@ namespace Android.Views
 
     public class View : Java.Lang.Object
     {
-        public View(Context context) { Context = context; }
+        public View(Context context) { this.context = context; }
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public Context Context { get; }
+        internal readonly Context context;
         public int Id { get; set; }
         internal string deviceName;
         public Java.Lang.Object Tag { get; set; }
@@ -242,18 +242,9 @@ namespace Android.Widget
 
         public class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
-            {
-                Parent = parent;
-                View = view;
-                Position = position;
-                Id = id;
-            }
+            public ItemClickEventArgs(int position) { Position = position; }
 
-            public AdapterView Parent { get; }
-            public View View { get; }
             public int Position { get; }
-            public long Id { get; }
         }
     }
 
@@ -278,9 +269,9 @@ namespace Android.Widget
         {
             if (Adapter == null || position < 0 || position >= Adapter.Count)
             {
-                throw new ArgumentException($"the list has no row {position}");
+                throw new Device.CommandException($"the list has no row {position}");
             }
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this, null, position, Adapter.GetItemId(position)));
+            ItemClick?.Invoke(this, new ItemClickEventArgs(position));
         }
     }
 
@@ -367,7 +358,7 @@ namespace Android.Support.V4.View
             {
                 if (pages.ContainsKey(i)) continue;
                 var page = fragments.GetItem(i);
-                page.Activity = (FragmentActivity)Context;
+                page.Activity = (FragmentActivity)context;
                 page.View = page.OnCreateView(page.Activity.LayoutInflater, this, null);
                 pages[i] = page;
             }

@@ -40,6 +40,7 @@ namespace LantaRex.Tests
             Assert.Contains("-- dialog: PNL --\n1MULLER/HANSMR .L/K7Q2ZF\n1SMITH/JOHNMR .L/K7Q2ZD\n", device.Run("tap paxlist_pnl"));
             device.Run("press OK");
             Assert.Equal(new[] { "SMITH, JOHNMR" }, Passengers(device.Run("type paxlist_search john")));
+            Assert.Equal(new[] { "MULLER, HANS" }, Passengers(device.Run("type paxlist_search mul")));
         }
 
         [Fact]

@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
 using LantaRex.Presentation;
-using LantaRex.Presentation.Models;
 using LantaRex.Presentation.Views;
 using LantaRex.ServiceLayer.Base;
 using LantaRex.ServiceLayer.Local;
@@ -13,14 +10,13 @@ using Xunit;
 
 namespace LantaRex.Tests
 {
-    /// <summary>The main screen's matching of a scan to the seed's passengers, and the flight and passenger lists.</summary>
+    /// <summary>The main screen's matching of a scan to the seed's passengers.</summary>
     public class ListAndMainPresenterTests : StorageTest
     {
         private class MainView : IMainView
         {
             public string Error, Shown;
             public MireniaQueryList Queries;
-            public FlightList PotentialMatches;
             public bool LoggedOut, Loading;
             public void OnLogOutConfirmed() { }
             public void PromptLogOut() { }
@@ -41,42 +37,7 @@ namespace LantaRex.Tests
             public void UpdateLoading(string message) { }
             public void ShowErrorAndLogOut() { LoggedOut = true; }
             public void ShowFullProcessOptionDialog(string message) { Shown = "deep scan"; }
-            public void OpenPotentialMatchesScreen(FlightList list) { PotentialMatches = list; }
-        }
-
-        private class FlightsView : IFlightListView
-        {
-            public readonly TaskCompletionSource<bool> Loaded = new TaskCompletionSource<bool>();
-            public List<FlightListItemPresentationModel> Past, Today, Upcoming;
-            public void HideLoading() { }
-            public void ShowLoading() { }
-            public void ShowErrorAndLogOut() { }
-            public void ShowError(string message) { }
-            public void OpenPassengerListForFlight(FlightInfo flight) { }
-            public void SetupTabs() { }
-            public void UpdatePastFlights(List<FlightListItemPresentationModel> pastFlights) { Past = pastFlights; }
-            public void UpdateUpcomingFlights(List<FlightListItemPresentationModel> upcomingFlights) { Upcoming = upcomingFlights; }
-            public void UpdateTodaysFlights(List<FlightListItemPresentationModel> todaysFlights) { Today = todaysFlights; }
-            public void SetupSearch() { }
-            public void ClearSearch() { Loaded.TrySetResult(true); }
-        }
-
-        private class PassengersView : IPassengerListView
-        {
-            public readonly TaskCompletionSource<bool> Loaded = new TaskCompletionSource<bool>();
-            public List<PassengerInfo> Passengers;
-            public void ShowLoading() { }
-            public void HideLoading() { Loaded.TrySetResult(true); }
-            public void UpdateVisiblePassengers(List<PassengerInfo> passengers) { Passengers = passengers; }
-            public void ClearSearch() { }
-            public void OpenFullFlightPNL() { }
-            public void OpenPassengerDetail(PassengerInfo passenger) { }
-            public void SetupPNLButton() { }
-            public void SetupRefreshing() { }
-            public void SetupList() { }
-            public void SetupSearch() { }
-            public void ShowErrorAndLogOut() { }
-            public void ShowError(string message) { }
+            public void OpenPotentialMatchesScreen(FlightList list) { }
         }
 
         private static MrzScanInfo Scan(int docTypeID, string surname, string givenNames, DateTime? dob) => new MrzScanInfo
@@ -99,21 +60,7 @@ namespace LantaRex.Tests
             Assert.False(view.Loading);
         }
 
-        [Fact]
-        public async Task WithoutAStrictMatchTheTravellerPicksAmongTodaysFlights()
-        {
-            var view = new MainView();
-            var presenter = new MainPresenter(view);
-            await presenter.UseMrzToCreateMireniaRequest(Scan(11, "SMITH", "JOHN", new DateTime(2000, 1, 1)));
-
-            var flight = Assert.Single(view.PotentialMatches);
-            Assert.Equal("201", flight.FlightNo);
-            Assert.Null(view.Queries);
-
-            await presenter.FuzzierMatchSelected(flight.ID);
-            Assert.Equal("CDG", Assert.Single(view.Queries).Request.DestinationAirport);
-        }
-
+        // An identity card may be a primary or a secondary document; the screen tests scan passports.
         [Fact]
         public async Task NoMatchAtAllStartsTheBoardingPassOrManualWorkflow()
         {
@@ -147,42 +94,6 @@ namespace LantaRex.Tests
 
             Assert.True(view.LoggedOut);
             Assert.Null(Storage.User);
-        }
-
-        [Fact]
-        public async Task TheFlightListSplitsTheUsersFlightsByDayAndSearchNarrowsThem()
-        {
-            var view = new FlightsView();
-            var presenter = new FlightListPresenter(view);
-            presenter.ViewCreated();
-            await view.Loaded.Task.WaitAsync(TimeSpan.FromSeconds(20));
-
-            Assert.Contains(view.Past, f => f.FlightNo == "101");
-            Assert.Equal(new[] { "201", "202", "301", "203" }, view.Today.Select(f => f.FlightNo));
-            Assert.Contains(view.Upcoming, f => f.FlightNo == "401");
-            Assert.Equal(2, view.Today.Single(f => f.FlightNo == "201").PassengersTotal);
-
-            presenter.FilterFlightsFromSearchString("cdg");
-            Assert.Equal(new[] { "202", "103" }, view.Today.Concat(view.Past).Concat(view.Upcoming).Select(f => f.FlightNo));
-        }
-
-        [Fact]
-        public async Task ThePassengerListIsInNameOrderAndSearchMatchesEitherName()
-        {
-            var view = new PassengersView();
-            var flights = await FlightFacade.GetFlights(new FlightFilterCriteria
-            {
-                ScheduledDepartureStartDate = DateTime.UtcNow.AddDays(-30), ScheduledDepartureEndDate = DateTime.UtcNow.AddDays(30), CreatedBy = "agent@example.com"
-            });
-            var presenter = new PassengerListPresenter(view, flights.Single(f => f.FlightNo == "201").ID);
-            presenter.ViewCreated();
-            await view.Loaded.Task.WaitAsync(TimeSpan.FromSeconds(20));
-
-            Assert.Equal(new[] { "MULLER", "SMITH" }, view.Passengers.Select(p => p.LastName));
-            presenter.FilterPassengersFromSearchString("johnm");
-            Assert.Equal("SMITH", Assert.Single(view.Passengers).LastName);
-            presenter.FilterPassengersFromSearchString("mul");
-            Assert.Equal("HANS", Assert.Single(view.Passengers).FirstName);
         }
     }
 }

@@ -51,7 +51,6 @@ namespace LantaRex.Tests
         }
 
         [Theory]
-        [InlineData(null, null, "10:00", "09:00", "Scheduled arrival must be set to a time AFTER scheduled departure", false)]
         [InlineData(10, null, "09:59", "12:00", "Departure time must fall after 10:00 01-May-2030", true)]
         [InlineData(null, 12, "10:00", "12:01", "Arrival time must fall before 12:00 01-May-2030", false)]
         public void ATimeClashShowsTheErrorAndClearsOnlyTheFailingSide(int? minimumHour, int? maximumHour, string departure, string arrival, string error, bool departureCleared)

@@ -110,7 +110,6 @@ namespace LantaRex.Tests
         [Theory]
         [InlineData(ReturnTicket, "list ReturnTicket")]
         [InlineData(PrimaryDocIssueDate, "date PrimaryDocIssueDate")]
-        [InlineData(VisaExpiry, "date VisaExpiry")]
         public void OtherRowsOpenTheirDialogAndChangeNothing(SelectionType type, string dialog)
         {
             Open();

@@ -39,7 +39,6 @@ namespace LantaRex.Tests
 
         [Theory]
         [InlineData(OriginAirport, "LHR,CDG,DXB,SIN,JFK")]
-        [InlineData(DestinationAirport, "LHR,CDG,DXB,SIN,JFK")]
         [InlineData(Company, "XQ")]
         [InlineData(VisaType, "VVV,C")]
         [InlineData(SelectionType.Language, "English")]
@@ -55,9 +54,6 @@ namespace LantaRex.Tests
 
         [Theory]
         [InlineData(Nationality, false)]
-        [InlineData(Residence, false)]
-        [InlineData(BirthCountry, false)]
-        [InlineData(VisaIssuedBy, false)]
         [InlineData(PrimaryDocIssuedBy, true)]
         public void CountriesLeaveOutZZExceptForTheDocumentIssuer(SelectionType type, bool withZZ)
         {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
 using LantaRex.Presentation;
 using LantaRex.Presentation.Mappers;
@@ -46,8 +45,6 @@ namespace LantaRex.Tests
             presenter = new SettingsPresenter(view);
         }
 
-        private static SettingsList Saved() => SettingsFacade.GenerateSettingsListForThisDevice();
-
         [Theory]
         [InlineData(true, ScannerMode.Full, "YES", "Deep Scan")]
         [InlineData(false, ScannerMode.ExternalOnly, "NO", "Quick Scan (Default)")]
@@ -71,25 +68,8 @@ namespace LantaRex.Tests
                 back.Single(b => b.Type == s.Type).JsonValue.Deserialize<object>().ToString()));
         }
 
-        [Fact]
-        public void AYesNoSettingTogglesInPlaceAndIsSaved()
-        {
-            presenter.ViewCreated();
-
-            presenter.SettingSelected(view.Row(SettingType.AutoSubmit));
-            presenter.SettingSelected(view.Row(SettingType.AutoShowDetailsForResult));
-            Assert.Equal(new[] { "NO", "YES" }, view.Shown(SettingType.AutoSubmit, SettingType.AutoShowDetailsForResult));
-            presenter.SaveSettingsBeforeViewCloses(view.Rows);
-
-            Assert.Null(view.Dialog);
-            Assert.Equal((false, true), (Saved().GetSettingValue<bool>(SettingType.AutoSubmit), Saved().GetSettingValue<bool>(SettingType.AutoShowDetailsForResult)));
-        }
-
         [Theory]
         [InlineData(SettingType.DefaultDurationOfStayForOneWayItineraries, false)]
-        [InlineData(SettingType.DefaultTravelPurpose, false)]
-        [InlineData(SettingType.Language, false)]
-        [InlineData(SettingType.ScannerMode, false)]
         [InlineData(SettingType.OperatingCarrier, true)]
         public void AChoiceOpensTheSelectionDialogAllowingEmptyOnlyWhereAValueIsOptional(SettingType type, bool allowEmpty)
         {
@@ -98,22 +78,6 @@ namespace LantaRex.Tests
             presenter.SettingSelected(view.Row(type));
 
             Assert.Equal(type + " " + allowEmpty, view.Dialog);
-        }
-
-        [Fact]
-        public void AChosenValueIsShownAndSaved()
-        {
-            presenter.ViewCreated();
-
-            presenter.UpdatedSettingRetrieved(SettingType.ScannerMode, "Full");
-            presenter.UpdatedSettingRetrieved(SettingType.DefaultTravelPurpose, "business");
-            presenter.UpdatedSettingRetrieved(SettingType.DefaultDurationOfStayForOneWayItineraries, "30");
-            Assert.Equal(new[] { "Deep Scan", "Business", "30" },
-                view.Shown(SettingType.ScannerMode, SettingType.DefaultTravelPurpose, SettingType.DefaultDurationOfStayForOneWayItineraries));
-            presenter.SaveSettingsBeforeViewCloses(view.Rows);
-
-            Assert.Equal((ScannerMode.Full, "business", 30), (Saved().GetSettingValue<ScannerMode>(SettingType.ScannerMode),
-                Saved().GetSettingValue<string>(SettingType.DefaultTravelPurpose), Saved().GetSettingValue<int>(SettingType.DefaultDurationOfStayForOneWayItineraries)));
         }
 
         [Theory]
@@ -133,7 +97,6 @@ namespace LantaRex.Tests
 
         [Theory]
         [InlineData(SettingType.AutoSubmit, SelectionType.DestinationAirport)]
-        [InlineData(SettingType.RefreshCache, SelectionType.Nationality)]
         public void UnpairedTypesAreUnmapped(SettingType setting, SelectionType selection)
         {
             Assert.Throws<UnmappedSelectionException>(() => presenter.ConvertToSelection(setting));

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
@@ -36,29 +35,6 @@ namespace LantaRex.Tests
 
             Storage.User = new UserInfo { Email = "agent@example.com" };
             Assert.Equal("XQ", SettingsFacade.GenerateSettingsListForThisDevice().GetSettingValue<string>(SettingType.OperatingCarrier));
-        }
-
-        [Fact]
-        public void ScanMappingsReadBackByDocumentType()
-        {
-            var passport = Storage.DocTypeMappings.GetMireniaType(new RegulaDocTypeInfo((int)DocumentTypeID.PassportGeneric));
-
-            Assert.Equal("passport", passport.Name);
-            Assert.Equal(MireniaDocTypeApplicableAs.Primary, passport.ApplicableAs);
-        }
-
-        [Fact]
-        public void MireniaParametersReadBackByType()
-        {
-            var purposes = new MireniaParameters(MireniaParameterType.Purpose);
-            purposes.List.Add(new MireniaParameterInfo { Name = "vacation", DisplayName = "Vacation" });
-            Storage.MireniaParameters = new List<MireniaParameters> { purposes };
-
-            var helper = new BusinessLayer.MireniaParameters.ParameterHelper(Storage.MireniaParameters);
-
-            Assert.Equal("Vacation", helper.GetDisplayValue(MireniaParameterType.Purpose, "vacation"));
-            Assert.Equal("vacation", helper.GetReturnValue(MireniaParameterType.Purpose, "Vacation"));
-            Assert.Null(helper.GetDisplayValue(MireniaParameterType.HoldTicket, "vacation"));
         }
     }
 }

@@ -33,7 +33,7 @@ namespace LantaRex.Tests
             Storage.User = new UserInfo { Email = "agent@example.com", Password = "agent-pass" };
             CurrentUser.DeleteCurrentUser();
             CurrentUser.SaveCurrentUser(Storage.User);
-            Storage.Companies = new CompanyList { new CompanyInfo { ID = CarrierID, TwoLetterCode = "XQ", ThreeLetterCode = "XQA" } };
+            Storage.Companies = new CompanyList { new CompanyInfo { ID = CarrierID, TwoLetterCode = "XQ" } };
             var airports = new AirportList();
             foreach (var a in new[] { "LHR GB", "CDG FR", "DXB AE", "SIN SG", "JFK US" })
                 airports.Add(new AirportInfo { IATA = a.Substring(0, 3), CountryCode = a.Substring(4) });

@@ -34,7 +34,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
 
         private MireniaRequestInfo SetVisaType(MireniaRequestInfo newRequest)
         {
-            // A missing visa type or one that does not parse falls back to Single.
+            // A missing visa type or one that does not parse falls back to VVV.
             if (String.IsNullOrEmpty(mrz.VisaType))
             {
                 newRequest.DestinationVisaType = MireniaVisaType.VVV;

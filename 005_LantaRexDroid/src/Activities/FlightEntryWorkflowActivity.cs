@@ -73,7 +73,7 @@ namespace LantaRex.Droid.Activities
             FindViewById<Button>(Resource.Id.newflightentrywf_addflightbutton).Click += delegate
             {
                 ShowDialog("Add Flight", "How do you want to add the flight?",
-                           (s, e) => presenter.ButtonSelected(FlightWorkflowSelection.ScanBP), "Scan Boarding Pass",
+                           (s, e) => presenter.ButtonSelected(FlightWorkflowSelection.ScanBoardingPass), "Scan Boarding Pass",
                            (s, e) => presenter.ButtonSelected(FlightWorkflowSelection.ManualEntry), "Manual Entry",
                            (s, e) => presenter.ButtonSelected(FlightWorkflowSelection.FlightList), "Flight List");
             };

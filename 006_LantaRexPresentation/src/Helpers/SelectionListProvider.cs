@@ -17,7 +17,7 @@ namespace LantaRex.Presentation.Helpers
     {
         internal static List<SelectionPresentationModel> GetSelectionsForType(SelectionType type)
         {
-            // Frequent flyer selections reuse the airport list.
+            // Origin and destination airport selections share the airport list.
             if (type == SelectionType.OriginAirport || type == SelectionType.DestinationAirport)
             {
                 return GetAllAirportSelections();

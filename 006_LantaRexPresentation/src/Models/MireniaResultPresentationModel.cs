@@ -29,7 +29,7 @@ namespace LantaRex.Presentation.Models
             {
                 if (res.CellType == ResultCellType.DestinationResult)
                 {
-                    // Any cell typed Destination must be a DestinationResult, or the cast throws
+                    // Any cell typed DestinationResult must be a DestinationResult, or the cast throws
                     // InvalidCastException.
                     var destinationResult = (DestinationResult)res;
                     AddAllVisibleResultsFromDestinationResult(destinationResult);
