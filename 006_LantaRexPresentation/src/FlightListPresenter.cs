@@ -122,11 +122,11 @@ namespace LantaRex.Presentation
                 view.UpdateUpcomingFlights(new List<FlightListItemPresentationModel>());
                 return;
             }
-            // The past, today and upcoming split compares the date part of the UTC departure with
-            // the device's local date, so flights near midnight can fall into a neighbouring tab.
-            view.UpdatePastFlights(flights.Where(f => f.ScheduledDepartureTimestampUTC.Value.Date < DateTime.Today.Date).ToList());
-            view.UpdateTodaysFlights(flights.Where(f => f.ScheduledDepartureTimestampUTC.Value.Date == DateTime.Today.Date).ToList());
-            view.UpdateUpcomingFlights(flights.Where(f => f.ScheduledDepartureTimestampUTC.Value.Date > DateTime.Today.Date).ToList());
+            // The past, today and upcoming split compares the date of the departure in the
+            // device's time zone with the device's local date.
+            view.UpdatePastFlights(flights.Where(f => f.ScheduledDepartureTimestampUTC.Value.ToLocalTime().Date < DateTime.Today.Date).ToList());
+            view.UpdateTodaysFlights(flights.Where(f => f.ScheduledDepartureTimestampUTC.Value.ToLocalTime().Date == DateTime.Today.Date).ToList());
+            view.UpdateUpcomingFlights(flights.Where(f => f.ScheduledDepartureTimestampUTC.Value.ToLocalTime().Date > DateTime.Today.Date).ToList());
         }
 
         private async Task<List<FlightListItemPresentationModel>> ConvertToPresentableFlightsWithPassengerCounts(List<FlightInfo> listOfFlights)
@@ -146,7 +146,8 @@ namespace LantaRex.Presentation
             }
             catch(UnauthorizedAccessException)
             {
-                // An auth failure here returns the flights converted so far.
+                // An auth failure here returns no flights.
+                presentableFlights.Clear();
                 UserFacade.LogOut();
                 view.ShowErrorAndLogOut();
             }
@@ -169,11 +170,23 @@ namespace LantaRex.Presentation
             {
                 view.ShowError(NO_INTERNET_MESSAGE);
             }
+            catch (WebServiceErrorException e)
+            {
+                view.ShowError(e.Message);
+            }
         }
 
         public async void RefreshRequested()
         {
-            await UpdateFlights();
+            try
+            {
+                await UpdateFlights();
+            }
+            catch (Exception)
+            {
+                // As on the first load, anything UpdateFlights does not catch leaves the screen as
+                // it is.
+            }
         }
     }
 }

@@ -94,8 +94,9 @@ namespace LantaRex.Presentation
             {
                 await this.SendUpdatedPassengerListToView();
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                view.ShowError(e.Message);
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using Com.Lorbevel.Documentreader.Api.Enums;
 using Com.Lorbevel.Documentreader.Api.Results;
 using LantaRex.BusinessObjects;
@@ -12,7 +13,8 @@ namespace LantaRex.Tests
 {
     /// <summary>
     /// Completed scans handed to the scanner as the document reader hands them, built from the
-    /// binding's result classes; the parsers' output comes back through the scanner's events.
+    /// binding's result classes; the parsers' output comes back through the scanner's events, as
+    /// does the end of the reader's database preparation.
     /// </summary>
     public class DocReaderParserTests
     {
@@ -50,8 +52,14 @@ namespace LantaRex.Tests
                 (0, "P<"), (1, "GBR"), (2, "X1234567"), (3, "2031-05-06"), (5, "1980-04-12"), (8, "SMITH"), (9, "JOHN PAUL"),
                 (12, "M"), (26, "GBR"), (100, "C"));
 
-            var mrz = Complete(ScanType.MRZ, results).Mrz;
+            var log = new StringWriter();
+            var stderr = Console.Error;
+            Console.SetError(log);
+            MrzScanInfo mrz;
+            try { mrz = Complete(ScanType.MRZ, results).Mrz; } finally { Console.SetError(stderr); }
 
+            Assert.Contains("D/Regula captured 8", log.ToString());
+            Assert.DoesNotContain("SMITH", log.ToString());
             Assert.Equal((11, "Passport", "P<", "GBR", "X1234567", "SMITH", "JOHN PAUL", "M", "GBR", "C"),
                 (mrz.DocTypeID, mrz.DocName, mrz.DocumentTypeCode, mrz.CountryOfIssue, mrz.DocNumber, mrz.Surname, mrz.GivenNames, mrz.Gender, mrz.Nationality, mrz.VisaType));
             Assert.Equal(new DateTime(1980, 4, 12), mrz.DOB);
@@ -68,6 +76,21 @@ namespace LantaRex.Tests
             Assert.Equal(("ANNA MARIA", "LOPEZ", 0), (mrz.GivenNames, mrz.Surname, mrz.DocTypeID));
             Assert.Null(mrz.DOB);
             Assert.Equal(DateTime.MinValue, mrz.Expiry);
+        }
+
+        [Fact]
+        public void AFailedDatabasePreparationIsAnErrorAndNotAPreparedReader()
+        {
+            var scanner = new RegulaScannerAndroidImplementation(null);
+            var prepared = false;
+            string error = null;
+            scanner.ReaderPrepared += (s, e) => prepared = true;
+            scanner.ErrorRaised += (s, e) => error = e.Message;
+
+            scanner.OnPrepareCompleted(false, "Not enough space.");
+
+            Assert.False(prepared);
+            Assert.Equal("The document reader could not be prepared. Not enough space.", error);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using Android.Emulator;
 using LantaRex.BusinessObjects;
 using LantaRex.Droid.Activities;
@@ -80,6 +81,20 @@ namespace LantaRex.Tests
             Assert.Contains("login_password (EditText): agent-pass", screen);
             Assert.Contains("[x] Save credentials", screen);
             Assert.Equal("(the app is closed)\n", device.Run("back"));
+        }
+
+        [Fact]
+        public void AClosedScreenLeavesNoHandlerOnTheAppsExceptionEvents()
+        {
+            var raiser = typeof(Android.Runtime.AndroidEnvironment).GetField("unhandledExceptionRaiser", BindingFlags.NonPublic | BindingFlags.Static);
+            int Handlers() => ((Delegate)raiser.GetValue(null))?.GetInvocationList().Length ?? 0;
+            SignIn();
+            var handlers = Handlers();
+
+            device.Run("tap main_flightsbutton");
+            device.Run("back");
+
+            Assert.Equal(handlers, Handlers());
         }
 
         [Fact]

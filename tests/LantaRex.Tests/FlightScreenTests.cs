@@ -1,4 +1,8 @@
+using System;
 using System.Linq;
+using System.Threading.Tasks;
+using LantaRex.BusinessLayer;
+using LantaRex.BusinessObjects;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -30,11 +34,39 @@ namespace LantaRex.Tests
         }
 
         [Fact]
+        public async Task AFlightIsUnderTheTabOfItsDepartureDayInTheDevicesTimeZone()
+        {
+            var zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Etc/GMT-5");
+            TimeZoneInfo.ClearCachedData();
+            var departure = DateTime.Today.AddMinutes(30).ToUniversalTime();
+            var flight = await FlightFacade.SaveFlight(new FlightInfo { CompanyID = CarrierID, FlightNo = "777", OriginIATA = "LHR", DestinationIATA = "CDG",
+                ScheduledDepartureTimestampUTC = departure, ScheduledArrivalTimestampUTC = departure.AddHours(1) });
+            try
+            {
+                SignIn();
+                device.Run("tap main_flightsbutton");
+
+                Assert.Contains("XQ777 0", Flights(device.Run("item flightlist_pager 1")));
+            }
+            finally
+            {
+                await FlightFacade.DeleteFlight(flight.ID);
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
+        [Fact]
         public void ChoosingAFlightListsItsPassengersWithThePnlAndSearchNarrowsThem()
         {
             SignIn();
             device.Run("tap main_flightsbutton");
             device.Run("item flightlist_pager 1");
+            Environment.SetEnvironmentVariable("LANTAREX_SERVICE_URL", WebService.Start() + "gone/");
+            Assert.Contains("The web service could not complete the request (404 Not Found).", device.Run("item flightList 0"));
+            device.Run("press OK");
+            WebService.Start();
 
             Assert.Equal(new[] { "MULLER, HANS", "SMITH, JOHNMR" }, Passengers(device.Run("item flightList 0")));
             Assert.Contains("-- dialog: PNL --\n1MULLER/HANSMR .L/K7Q2ZF\n1SMITH/JOHNMR .L/K7Q2ZD\n", device.Run("tap paxlist_pnl"));

@@ -122,6 +122,9 @@ namespace LantaRex.Tests
             country.PassportSectionInformation = Section(Passport, "Validity");
             country.VisaSectionInformation = Section(Visa, Restrictions);
             Assert.True(Row().Sections[1].IsScanVisaButtonVisible);
+
+            country.VisaSectionInformation.SubSections = null;
+            Assert.False(Row().Sections[1].IsScanVisaButtonVisible);
         }
     }
 }

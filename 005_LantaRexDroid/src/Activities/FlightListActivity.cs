@@ -23,7 +23,7 @@ namespace LantaRex.Droid.Activities
                                  ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.ScreenSize)]
     public class FlightListActivity : BaseActivity, IFlightListView
     {
-        FlightListPresenter presenter;
+        internal FlightListPresenter presenter;
         FlightListPagerAdapter adapter;
 
         protected override void OnCreate(Bundle savedInstanceState)

@@ -503,8 +503,8 @@ namespace LantaRex.Droid.Activities
     public class BaseActivity : AppCompatActivity
     {
         /// <summary>
-        /// These handlers are subscribed on every construction of any activity, and the static
-        /// events keep each activity referenced.
+        /// These handlers are subscribed on every construction of any activity and removed again
+        /// in OnDestroy, so the static events do not keep finished activities referenced.
         /// </summary>
         public BaseActivity()
         {
@@ -657,6 +657,14 @@ namespace LantaRex.Droid.Activities
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+        }
+
+        protected override void OnDestroy()
+        {
+            AppDomain.CurrentDomain.UnhandledException -= CurrentDomain_UnhandledException;
+            TaskScheduler.UnobservedTaskException -= TaskScheduler_UnobservedTaskException;
+            Android.Runtime.AndroidEnvironment.UnhandledExceptionRaiser -= AndroidEnvironment_UnhandledExceptionRaiser;
+            base.OnDestroy();
         }
 
         public void ShowUnauthorizedDialogAndLogOut()

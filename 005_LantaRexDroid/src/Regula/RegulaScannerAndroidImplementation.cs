@@ -109,10 +109,10 @@ namespace LantaRex.Droid.Regula
                 // skips it.
                 if (results.TextResult != null && results.TextResult.Fields != null)
                 {
+                    // Only the field types are logged, never the traveller's values.
                     foreach (DocumentReaderTextField field in results.TextResult.Fields)
                     {
-                        string fieldValue = results.GetTextFieldValueByType(field.FieldType, field.Lcid);
-                        Log.Debug($"Regula captured {field.FieldType}:", $"{fieldValue}" + "\n");
+                        Log.Debug("Regula captured", $"{field.FieldType}");
                     }
                 }
             }
@@ -204,6 +204,12 @@ namespace LantaRex.Droid.Regula
 
         public void OnPrepareCompleted(bool p0, string p1)
         {
+            // A failed or cancelled preparation is reported as an error, not as a prepared reader.
+            if (!p0)
+            {
+                RaiseError("The document reader could not be prepared. " + p1);
+                return;
+            }
             // These two events are invoked without a null check, so a subscriber must be attached
             // before InitializeDatabase or the callback throws NullReferenceException.
             ReaderPrepared(this, new ReaderPreparedArgs());

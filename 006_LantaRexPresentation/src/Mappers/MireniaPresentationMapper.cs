@@ -180,7 +180,7 @@ namespace LantaRex.Presentation.Mappers
                 }
             }
 
-            if (sectionInformationResponse.SectionName == MireniaDataSection.Visa)
+            if (sectionInformationResponse.SectionName == MireniaDataSection.Visa && sectionInformationResponse.SubSections != null)
             {
                 foreach (var s in sectionInformationResponse.SubSections)
                 {

@@ -30,8 +30,8 @@ namespace LantaRex.Droid.Activities.Fragments
 
         }
         /// <summary>
-        /// Only NewInstance sets the presenter; a fragment recreated by Android through the public
-        /// constructor has a null presenter.
+        /// NewInstance sets the presenter; a fragment recreated by Android through the public
+        /// constructor takes its FlightListActivity's presenter when its view is created.
         /// </summary>
         private FlightListFragment(FlightListPresenter presenter)
         {
@@ -78,6 +78,7 @@ namespace LantaRex.Droid.Activities.Fragments
 
         private void Initialize(View root)
         {
+            presenter = presenter ?? ((FlightListActivity)Activity).presenter;
             listView = root.FindViewById<ListView>(Resource.Id.flightList);
             // The adapter gets this list instance; UpdateData must go through adapter.Update so
             // both stay in step.
