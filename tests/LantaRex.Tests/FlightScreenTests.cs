@@ -1,9 +1,9 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using LantaRex.BusinessLayer;
 using LantaRex.BusinessObjects;
-using System.Text.RegularExpressions;
 using Xunit;
 
 namespace LantaRex.Tests
