@@ -22,7 +22,6 @@ namespace LantaRex.ServiceLayer
                 return Storage.Countries;
             }
 
-            var returnCountries = new CountryList();
             var json = await GetDataAsync("api/countries/");
 
             return JsonSerialization.Deserialize<CountryList>(json);
@@ -33,10 +32,10 @@ namespace LantaRex.ServiceLayer
         /// and case-sensitive; an empty code gives an empty string, and a code with no country
         /// raises CountryNotFoundForIataCodeException.
         /// </summary>
-        public string ConvertToTwoLetterCode(string iataString)
+        public string ConvertToTwoLetterCode(string threeLetterCountryCode)
         {
-            var countryRecord = Storage.Countries.FirstOrDefault(c => c.ThreeLetterCode.Equals(iataString));
-            return countryRecord != null ? countryRecord.TwoLetterCode : string.IsNullOrEmpty(iataString) ? string.Empty : throw new CountryNotFoundForIataCodeException(iataString);
+            var countryRecord = Storage.Countries.FirstOrDefault(c => c.ThreeLetterCode.Equals(threeLetterCountryCode));
+            return countryRecord != null ? countryRecord.TwoLetterCode : string.IsNullOrEmpty(threeLetterCountryCode) ? string.Empty : throw new CountryNotFoundForIataCodeException(threeLetterCountryCode);
         }
     }
 }

@@ -14,21 +14,21 @@ namespace LantaRex.ServiceLayer.Local
     /// </summary>
     public static class Storage
     {
-        //string value types
-        private static readonly string countriesValue = String.Empty;
+        //defaults
+        private static readonly string countriesDefault = String.Empty;
         /// <summary>
         /// These empty strings are the defaults handed to GetValueOrDefault when a key has never
         /// been written.
         /// </summary>
-        private static readonly string airportsValue = String.Empty;
-        private static readonly string userValue = String.Empty;
-        private static readonly string settingsValue = String.Empty;
-        private static readonly string companiesValue = String.Empty;
-        private static readonly string savedUserValue = String.Empty;
-        private static readonly string savedItineraryValue = String.Empty;
-        private static readonly string docTypeMappingsValue = String.Empty;
-        private static readonly string secondaryTypesValue = String.Empty;
-        private static readonly string mireniaParametersValue = String.Empty;
+        private static readonly string airportsDefault = String.Empty;
+        private static readonly string userDefault = String.Empty;
+        private static readonly string settingsDefault = String.Empty;
+        private static readonly string companiesDefault = String.Empty;
+        private static readonly string savedUserDefault = String.Empty;
+        private static readonly string savedItineraryDefault = String.Empty;
+        private static readonly string docTypeMappingsDefault = String.Empty;
+        private static readonly string secondaryTypesDefault = String.Empty;
+        private static readonly string mireniaParametersDefault = String.Empty;
 
         //settings
         private const string countriesKey = "countries_key";
@@ -54,7 +54,7 @@ namespace LantaRex.ServiceLayer.Local
         {
             get
             {
-                return JsonSerialization.Deserialize<CountryList>(AppSettings.GetValueOrDefault(countriesKey, countriesValue));
+                return JsonSerialization.Deserialize<CountryList>(AppSettings.GetValueOrDefault(countriesKey, countriesDefault));
             }
             set
             {
@@ -66,7 +66,7 @@ namespace LantaRex.ServiceLayer.Local
         {
             get
             {
-                return JsonSerialization.Deserialize<AirportList>(AppSettings.GetValueOrDefault(airportsKey, airportsValue));
+                return JsonSerialization.Deserialize<AirportList>(AppSettings.GetValueOrDefault(airportsKey, airportsDefault));
             }
             set
             {
@@ -78,7 +78,7 @@ namespace LantaRex.ServiceLayer.Local
         {
             get
             {
-                return JsonSerialization.Deserialize<UserInfo>(AppSettings.GetValueOrDefault(userKey, userValue));
+                return JsonSerialization.Deserialize<UserInfo>(AppSettings.GetValueOrDefault(userKey, userDefault));
             }
             set
             {
@@ -124,11 +124,10 @@ namespace LantaRex.ServiceLayer.Local
         private static Dictionary<string, SettingsList> GetSettingsDictionary()
         {
             var settingsDic = new Dictionary<string, SettingsList>();
-            string config = AppSettings.GetValueOrDefault(settingsKey, settingsValue);
+            string config = AppSettings.GetValueOrDefault(settingsKey, settingsDefault);
             if (!String.IsNullOrEmpty(config))
             {
                 settingsDic = JsonSerialization.Deserialize<Dictionary<string, SettingsList>>(config);
-                return settingsDic;
             }
             return settingsDic;
         }
@@ -137,7 +136,7 @@ namespace LantaRex.ServiceLayer.Local
         {
             get
             {
-                return JsonSerialization.Deserialize<CompanyList>(AppSettings.GetValueOrDefault(companiesKey, companiesValue));
+                return JsonSerialization.Deserialize<CompanyList>(AppSettings.GetValueOrDefault(companiesKey, companiesDefault));
             }
             set
             {
@@ -149,7 +148,7 @@ namespace LantaRex.ServiceLayer.Local
         {
             get
             {
-                return JsonSerialization.Deserialize<UserInfo>(AppSettings.GetValueOrDefault(savedUserKey, savedUserValue));
+                return JsonSerialization.Deserialize<UserInfo>(AppSettings.GetValueOrDefault(savedUserKey, savedUserDefault));
             }
             set
             {
@@ -161,7 +160,7 @@ namespace LantaRex.ServiceLayer.Local
         {
             get
             {
-                return JsonSerialization.Deserialize<FlightList>(AppSettings.GetValueOrDefault(savedItineraryKey, savedItineraryValue));
+                return JsonSerialization.Deserialize<FlightList>(AppSettings.GetValueOrDefault(savedItineraryKey, savedItineraryDefault));
             }
             set
             {
@@ -177,13 +176,12 @@ namespace LantaRex.ServiceLayer.Local
         {
             get
             {
-                var Mapping = new RegulaToMireniaMappingInfo();
-                var kvDictionary = JsonSerialization.Deserialize<KeyValuePair<RegulaDocTypeInfo, MireniaDocTypeInfo>[]>(
-                    AppSettings.GetValueOrDefault(docTypeMappingsKey, docTypeMappingsValue)) ?? new KeyValuePair<RegulaDocTypeInfo, MireniaDocTypeInfo>[0];
+                var mappingInfo = new RegulaToMireniaMappingInfo();
+                var storedPairs = JsonSerialization.Deserialize<KeyValuePair<RegulaDocTypeInfo, MireniaDocTypeInfo>[]>(
+                    AppSettings.GetValueOrDefault(docTypeMappingsKey, docTypeMappingsDefault)) ?? new KeyValuePair<RegulaDocTypeInfo, MireniaDocTypeInfo>[0];
                 // ToDictionary throws if two stored pairs have equal keys.
-                var dictionary = kvDictionary.ToDictionary(kv => kv.Key, kv => kv.Value);
-                Mapping.Mappings = dictionary;
-                return Mapping;
+                mappingInfo.Mappings = storedPairs.ToDictionary(kv => kv.Key, kv => kv.Value);
+                return mappingInfo;
             }
             set
             {
