@@ -21,7 +21,6 @@ namespace LantaRex.ServiceLayer
                 return Storage.Airports;
             }
 
-            var returnAirports = new AirportList();
             var json = await GetDataAsync("api/airports");
 
             return JsonSerialization.Deserialize<AirportList>(json);
@@ -44,8 +43,7 @@ namespace LantaRex.ServiceLayer
                 Storage.Airports = await GetAirports(true);
             }
 
-            var countryCode = Storage.Airports.FirstOrDefault(c => c.IATA.Equals(iataString))?.CountryCode;
-            return countryCode;
+            return Storage.Airports.FirstOrDefault(c => c.IATA.Equals(iataString))?.CountryCode;
         }
     }
 }

@@ -22,7 +22,6 @@ namespace LantaRex.ServiceLayer
                 return Storage.Companies;
             }
 
-            var returnCompanies = new CompanyList();
             var json = await GetDataAsync("api/companies/");
 
             return JsonSerialization.Deserialize<CompanyList>(json);
@@ -31,7 +30,6 @@ namespace LantaRex.ServiceLayer
 
         public async Task<CompanyInfo> GetCompany(Guid companyID)
         {
-            var returnCompany = new CompanyInfo();
             var json = await GetDataAsync($"api/companies/{companyID}");
 
             return JsonSerialization.Deserialize<CompanyInfo>(json);

@@ -11,7 +11,6 @@ namespace LantaRex.ServiceLayer
         /// </summary>
         public async Task<FlightList> GetFlights(FlightFilterCriteria filterCriteria)
         {
-            var returnFlights = new FlightList();
             var serialization = JsonSerialization.Serialize(filterCriteria);
 
             var json = await PostDataAsync("api/flights/filter/", serialization);
@@ -21,8 +20,7 @@ namespace LantaRex.ServiceLayer
 
         public async Task<FlightInfo> GetFlight(System.Guid flightID)
         {
-            var returnFlight = new FlightInfo();
-            var json = await GetDataAsync($"api/flights/{flightID.ToString()}");
+            var json = await GetDataAsync($"api/flights/{flightID}");
 
             return JsonSerialization.Deserialize<FlightInfo>(json);
         }
@@ -36,9 +34,7 @@ namespace LantaRex.ServiceLayer
             var serialization = JsonSerialization.Serialize(flight);
             var json = await PostDataAsync("api/flights/", serialization);
 
-            flight = JsonSerialization.Deserialize<FlightInfo>(json);
-
-            return flight;
+            return JsonSerialization.Deserialize<FlightInfo>(json);
         }
 
         /// <summary>
@@ -56,7 +52,6 @@ namespace LantaRex.ServiceLayer
         /// </summary>
         public async Task<FlightList> GetFlightsForPassengerFilter(PassengerFilterCriteria filterCriteria)
         {
-            var returnFlights = new FlightList();
             var serialization = JsonSerialization.Serialize(filterCriteria);
 
             var json = await PostDataAsync("api/flights/passengerfilter/", serialization);

@@ -16,25 +16,21 @@ namespace LantaRex.ServiceLayer
         /// </summary>
         public async Task<MireniaQueryList> GetMireniaResponses(MireniaQueryList requests)
         {
-            var newList = new MireniaQueryList();
-            newList = requests;
-
-            for (int i = 0; i < newList.Count; i++)
+            for (int i = 0; i < requests.Count; i++)
             {
-                var newRequest = newList[i];
+                var query = requests[i];
 
                 // Requests are awaited one after another, so total time grows with list length. If
                 // one throws, the loop stops, and the earlier items keep their new responses.
-                var response = await GetMireniaResponse(newList[i].Request);
-                newRequest.Response = response;
+                var response = await GetMireniaResponse(query.Request);
+                query.Response = response;
             }
 
-            return newList;            
+            return requests;            
         }
 
         public async Task<MireniaResponseInfo> GetMireniaResponse(MireniaRequestInfo request)
         {
-            var returnResponses = new MireniaResponseInfo();
             var serialization = JsonSerialization.Serialize(request);
 
             var json = await PostDataAsync("api/mirenia/", serialization);
@@ -44,7 +40,6 @@ namespace LantaRex.ServiceLayer
 
         public async Task<MireniaQueryList> GetMireniaFlightQueryList(PassengerFilterCriteria filterCriteria)
         {
-            var returnMireniaQueryList = new MireniaQueryList();
             var serialization = JsonSerialization.Serialize(filterCriteria);
 
             var json = await PostDataAsync("api/mirenia/query-list", serialization);
@@ -59,10 +54,8 @@ namespace LantaRex.ServiceLayer
         /// </summary>
         public async Task<RegulaToMireniaMappingInfo> GetMappingsForDocTypeScans(bool shouldForceRefresh)
         {
-            var mappings = new Dictionary<RegulaDocTypeInfo, MireniaDocTypeInfo>();
-
             //get all of our mappings
-            mappings = JsonSerialization.Deserialize<KeyValuePair<RegulaDocTypeInfo, MireniaDocTypeInfo>[]>(await GetDataAsync("api/mirenia/scanmapping")).
+            var mappings = JsonSerialization.Deserialize<KeyValuePair<RegulaDocTypeInfo, MireniaDocTypeInfo>[]>(await GetDataAsync("api/mirenia/scanmapping")).
                 ToDictionary(kv => kv.Key, kv => kv.Value);
 
             return new RegulaToMireniaMappingInfo { Mappings = mappings };
@@ -81,11 +74,9 @@ namespace LantaRex.ServiceLayer
                 return Storage.MireniaParameters;
             }
 
-            var returnList = new List<MireniaParameters>();
             var json = await GetDataAsync("api/mirenia/mireniaparams");
 
-            returnList = JsonSerialization.Deserialize<List<MireniaParameters>>(json);
-            return returnList;
+            return JsonSerialization.Deserialize<List<MireniaParameters>>(json);
         }
     }
 }

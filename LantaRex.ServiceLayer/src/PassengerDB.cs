@@ -13,7 +13,6 @@ namespace LantaRex.ServiceLayer
         /// </summary>
         public async Task<PassengerInfo> GetPassenger(System.Guid passengerID)
         {
-            var returnPassenger = new PassengerInfo();
             var json = await GetDataAsync($"api/passengers/selectbyid/{passengerID}");
 
             return JsonSerialization.Deserialize<PassengerInfo>(json);
@@ -24,7 +23,6 @@ namespace LantaRex.ServiceLayer
         /// </summary>
         public async Task<PassengerList> GetPassengers(System.Guid flightID)
         {
-            var returnPassengers = new PassengerList();
             var json = await GetDataAsync($"api/passengers/{flightID}");
 
             return JsonSerialization.Deserialize<PassengerList>(json);
@@ -58,7 +56,7 @@ namespace LantaRex.ServiceLayer
         /// </summary>
         public async Task<bool> DeletePassenger(System.Guid passengerID)
         {
-            var json = await GetDataAsync($"api/passengers/delete/{passengerID.ToString()}");
+            var json = await GetDataAsync($"api/passengers/delete/{passengerID}");
             return JsonSerialization.Deserialize<bool>(json);
         }
 

@@ -11,8 +11,7 @@ namespace LantaRex.ServiceLayer
     {
         public async Task<UserInfo> GetUser(System.Guid userID)
         {
-            var returnUser = new UserInfo();
-            var json = await GetDataAsync($"api/users/{userID.ToString()}");
+            var json = await GetDataAsync($"api/users/{userID}");
 
             return JsonSerialization.Deserialize<UserInfo>(json);
         }
@@ -23,7 +22,6 @@ namespace LantaRex.ServiceLayer
         /// </summary>
         public async Task<UserInfo> AuthenticateAndReturnCompleteUser(UserInfo userToAuthenticate)
         {
-            var returnUser = new UserInfo();
             var serialization = JsonSerialization.Serialize(userToAuthenticate);
 
             var json = await PostDataAsync("api/users/login", serialization);
@@ -38,8 +36,7 @@ namespace LantaRex.ServiceLayer
             var serialization = JsonSerialization.Serialize(user);
             var json = await PostDataAsync("api/users/", serialization);
 
-            user = JsonSerialization.Deserialize<UserInfo>(json);
-            return user;
+            return JsonSerialization.Deserialize<UserInfo>(json);
         }
 
         /// <summary>

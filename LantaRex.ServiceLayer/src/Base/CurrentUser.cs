@@ -11,7 +11,7 @@ namespace LantaRex.ServiceLayer.Base
 
         public static UserInfo GetInstance()
         {
-            return user == null ? null : user;
+            return user;
         }
 
         /// <summary>
