@@ -29,7 +29,6 @@ namespace LantaRex.BusinessLayer.MireniaImplementationRules
 
         public MireniaRequestInfo UpdateRequestWithApplicableRules(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
             request.PrimaryTravelDocType = DetermineBritishTravelDocTypeByNationalityCode(request.PrimaryTravelDocType);
 
             return request;

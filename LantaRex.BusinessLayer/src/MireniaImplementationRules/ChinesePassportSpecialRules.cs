@@ -22,7 +22,6 @@ namespace LantaRex.BusinessLayer.MireniaImplementationRules
 
         public MireniaRequestInfo UpdateRequestWithApplicableRules(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
             request.PrimaryTravelDocType = DetermineChineseTravelDocTypeByNationalityCode(request.PrimaryTravelDocType);
 
             return request;

@@ -19,7 +19,6 @@ namespace LantaRex.BusinessLayer.MireniaImplementationRules
 
         public MireniaRequestInfo UpdateRequestWithApplicableRules(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
             request.PassportSeries = GetSeriesNumberFromDocNumber(mrz.DocNumber);
             request.PrimaryTravelDocExpiryDate = mrz.Expiry == DateTime.MinValue ? (DateTime?)null : mrz.Expiry;
             request.PrimaryTravelDocIssuedBy = CountryFacade.ConvertToTwoLetterCode(mrz.CountryOfIssue);

@@ -15,7 +15,6 @@ namespace LantaRex.BusinessLayer.MireniaImplementationRules
 
         public MireniaRequestInfo UpdateRequestWithApplicableRules(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
             request.TravelPurpose = "Duty";
 
             return request;

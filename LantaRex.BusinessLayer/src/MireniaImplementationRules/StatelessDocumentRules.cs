@@ -15,7 +15,6 @@ namespace LantaRex.BusinessLayer.MireniaImplementationRules
 
         public MireniaRequestInfo UpdateRequestWithApplicableRules(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
             request.Nationality = request.PrimaryTravelDocIssuedBy;
             return request;
         }

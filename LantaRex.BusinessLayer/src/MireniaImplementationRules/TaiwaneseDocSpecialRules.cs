@@ -9,8 +9,7 @@ namespace LantaRex.BusinessLayer.MireniaImplementationRules
     {
         public MireniaRequestInfo UpdateRequestWithApplicableRules(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
-            newRequest = request;
+            var newRequest = request;
             // The factory adds this rule only for this type, so the check repeats it.
             if (newRequest.PrimaryTravelDocType == "TaiBaoZheng")
             {

@@ -23,7 +23,6 @@ namespace LantaRex.BusinessLayer.MireniaImplementationRules
 
         public MireniaRequestInfo UpdateRequestWithApplicableRules(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
             request.PrimaryTravelDocType = "U_N_Laissez__Passer";
             request.Nationality = "ZZ";
             request.TravelPurpose = "Duty";

@@ -19,9 +19,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
 
         public virtual MireniaRequestInfo Populate(MireniaRequestInfo request)
         {
-            MireniaRequestInfo newRequest = new MireniaRequestInfo();
-
-            newRequest = request;
+            var newRequest = request;
             FillMissingPassengerDataFromMRZ(newRequest);
             return newRequest;
         }

@@ -19,10 +19,8 @@ namespace LantaRex.BusinessLayer.MireniaRequests
 
         public override MireniaRequestInfo Populate(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
-            // The request passed in is mutated in place; the freshly created instance is
-            // discarded.
-            newRequest = request;
+            // The request passed in is mutated in place.
+            var newRequest = request;
             if (IsPrimaryTravelDocPopulated(request))
             {
                 newRequest = PopulateRequestWithSecondaryDocument(newRequest);

@@ -19,8 +19,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
 
         public override MireniaRequestInfo Populate(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
-            newRequest = request;
+            var newRequest = request;
             newRequest.ResidenceTravelDocType = docType.Name;
             // The residence is the permit's issuing country converted to a two-letter code, not
             // the destination country.
