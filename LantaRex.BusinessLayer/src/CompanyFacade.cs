@@ -44,7 +44,7 @@ namespace LantaRex.BusinessLayer
         /// Returns a new blank CompanyInfo rather than null for an unknown ID, so callers need no
         /// null check.
         /// </summary>
-        public static CompanyInfo GetCompayLocal(Guid companyID)
+        public static CompanyInfo GetCompanyLocal(Guid companyID)
         {
             CompanyInfo company = Storage.Companies.FirstOrDefault(c => c.ID == companyID);
 

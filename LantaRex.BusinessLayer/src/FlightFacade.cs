@@ -28,8 +28,8 @@ namespace LantaRex.BusinessLayer
 
         public async static Task<bool> DeleteFlight(Guid flightID)
         {
-            var apisService = new FlightDB();
-            return await apisService.DeleteFlight(flightID);
+            var flightService = new FlightDB();
+            return await flightService.DeleteFlight(flightID);
         }
 
         /// <summary>

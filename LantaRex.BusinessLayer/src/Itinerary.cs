@@ -114,19 +114,19 @@ public class Trip
     /// </summary>
     private readonly static TimeSpan NEW_TRIP_DELIMITER_TIME_PERIOD = new TimeSpan(24, 00, 00); //24h
 
-    private PassengerFlight paxF;
+    private PassengerFlight passengerFlight;
 
     private HashSet<Guid> paxIDs;
 
-    public Trip(PassengerFlight paxF)
+    public Trip(PassengerFlight passengerFlight)
     {
-        this.OriginIataCode = paxF.OriginAirportIATA;
-        this.DestinationIataCode = paxF.DestinationAirportIATA;
-        this.DestinationFlightNo = paxF.FlightNo;
-        this.DepartureTimeUTC = paxF.OriginDepartureTimeUTC;
-        this.ArrivalTimeUTC = paxF.DestinationArrivalTimeUTC;
-        this.FlightCompanyID = paxF.FlightCompanyID;
-        this.PassengerID = paxF.PassengerID;
+        this.OriginIataCode = passengerFlight.OriginAirportIATA;
+        this.DestinationIataCode = passengerFlight.DestinationAirportIATA;
+        this.DestinationFlightNo = passengerFlight.FlightNo;
+        this.DepartureTimeUTC = passengerFlight.OriginDepartureTimeUTC;
+        this.ArrivalTimeUTC = passengerFlight.DestinationArrivalTimeUTC;
+        this.FlightCompanyID = passengerFlight.FlightCompanyID;
+        this.PassengerID = passengerFlight.PassengerID;
         this.Stops = new List<Stop>();
         this.paxIDs = new HashSet<Guid>();
     }
@@ -182,13 +182,13 @@ public class Trip
 
 public class Stop
 {
-    public Stop(string iataCode, DateTime? arrivalTimeUTC, DateTime? departureTimeUTC, Guid passengerID, string FlightNo)
+    public Stop(string iataCode, DateTime? arrivalTimeUTC, DateTime? departureTimeUTC, Guid passengerID, string arrivingFlightNo)
     {
         this.IataCode = iataCode;
         this.TimeArrivingThisAirportUTC = arrivalTimeUTC;
         this.TimeDepartingThisAirportUTC = departureTimeUTC;
         this.PassengerID = passengerID;
-        this.ArrivingFlightNo = FlightNo;
+        this.ArrivingFlightNo = arrivingFlightNo;
     }
 
     public string IataCode { get; }

@@ -78,13 +78,13 @@ namespace LantaRex.BusinessLayer
             // falls through to the lookup below and fails there.
             if (mrz.DocTypeID == (int)DocumentTypeID.Unknown)
             {
-                bool hasDocmentTypeCodeInfo = !(string.IsNullOrEmpty(mrz.DocumentTypeCode));
-                if (hasDocmentTypeCodeInfo && mrz.DocumentTypeCode.Substring(0, 1) == "V")
+                bool hasDocumentTypeCodeInfo = !(string.IsNullOrEmpty(mrz.DocumentTypeCode));
+                if (hasDocumentTypeCodeInfo && mrz.DocumentTypeCode.Substring(0, 1) == "V")
                 {
                     //Clearly it is a visa so handle it as such
                     return Storage.DocTypeMappings.GetMireniaType(new RegulaDocTypeInfo((int)DocumentTypeID.VisaGeneric,""));
                 }
-                else if (hasDocmentTypeCodeInfo && mrz.DocumentTypeCode.Substring(0,1) == "P")
+                else if (hasDocumentTypeCodeInfo && mrz.DocumentTypeCode.Substring(0,1) == "P")
                 {
                     //Clearly it is a passport so handle it as such
                     return Storage.DocTypeMappings.GetMireniaType(new RegulaDocTypeInfo((int)DocumentTypeID.PassportGeneric, ""));
@@ -429,10 +429,8 @@ namespace LantaRex.BusinessLayer
         /// <param name="docType">the type of mrz doc</param>
         public static MireniaRequestInfo InsertDocumentIntoRequest(MireniaRequestInfo request, MrzScanInfo mrzScan, MireniaDocTypeInfo docType)
         {
-            // The new object is thrown away at once; the populator changes and returns the
-            // caller's request instance.
-            MireniaRequestInfo newRequest = new MireniaRequestInfo();
-            newRequest = request;
+            // The populator changes and returns the caller's request instance.
+            var newRequest = request;
             newRequest = RequestPopulatorFactory.GetPopulator(docType, mrzScan).Populate(newRequest);
             return newRequest;
         }
@@ -445,13 +443,13 @@ namespace LantaRex.BusinessLayer
             // PassengerInfo object.
             for (int i = 0; i < list.Count; i++)
             {
-                PassengerInfo PaxInfo = new PassengerInfo();
-                PaxInfo.FirstName = mrz.GivenNames;
-                PaxInfo.LastName = mrz.Surname;
-                PaxInfo.Nationality = mrz.Nationality;
-                PaxInfo.Gender = mrz.Gender;
-                PaxInfo.DOB = mrz.DOB;
-                list[i].Passenger = PaxInfo;
+                PassengerInfo passenger = new PassengerInfo();
+                passenger.FirstName = mrz.GivenNames;
+                passenger.LastName = mrz.Surname;
+                passenger.Nationality = mrz.Nationality;
+                passenger.Gender = mrz.Gender;
+                passenger.DOB = mrz.DOB;
+                list[i].Passenger = passenger;
             }
             return list;
         }
@@ -459,9 +457,9 @@ namespace LantaRex.BusinessLayer
         public static async Task<MireniaRequestList> ConvertFlightPassengersToMireniaRequests(MireniaQueryList queryList)
         {
             PassengerFlights overallPassFlights = new PassengerFlights();
-            foreach (var obverixQuery in queryList)
+            foreach (var mireniaQuery in queryList)
             {
-                PassengerFlights pf = new PassengerFlights(obverixQuery.Flight, obverixQuery.Passenger);
+                PassengerFlights pf = new PassengerFlights(mireniaQuery.Flight, mireniaQuery.Passenger);
                 overallPassFlights.AddRange(pf);
             }
 

@@ -49,8 +49,8 @@ namespace LantaRex.BusinessLayer
 
         public async static Task<bool> DeletePassenger(Guid passengerID)
         {
-            var apisService = new PassengerDB();
-            return await apisService.DeletePassenger(passengerID);
+            var passengerService = new PassengerDB();
+            return await passengerService.DeletePassenger(passengerID);
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace LantaRex.BusinessLayer
         }
 
         /// <summary>
-        /// Rqemoves all login details for the current user
+        /// Removes all login details for the current user
         /// </summary>
         /// <returns></returns>
         public static void LogOut()
@@ -39,7 +39,7 @@ namespace LantaRex.BusinessLayer
         /// by other facades.
         /// </summary>
         /// <param name="userToAuthenticate">UserInfo object containing the email and password of the user that is attempting to log in.</param>
-        /// <returns>null if login unsuccessfull and a user object if login was successfull</returns>
+        /// <returns>null if login unsuccessful and a user object if login was successful</returns>
         public static async Task<UserInfo> AuthenticateAndReturnCompleteUser(UserInfo userToAuthenticate)
         {
             UserDB userDB = new UserDB();
@@ -83,7 +83,7 @@ namespace LantaRex.BusinessLayer
 
         /// <summary>
         /// Gets a list of the most common data required throughout the app - airports, countries, companies etc.
-        /// First checks if the prefs are stale and then if they are they will refresh. Refcresh can be forced using the method variable
+        /// First checks if the prefs are stale and then if they are they will refresh. Refresh can be forced using the method variable
         /// </summary>
         /// <param name="shouldForceRefresh">forces a download of the settings as opposed to checking when the settings were built</param>
         public static async Task RefreshCache(bool shouldForceRefresh = false)
@@ -103,7 +103,7 @@ namespace LantaRex.BusinessLayer
         /// Deletes a user
         /// </summary>
         /// <param name="userEmail">User to delete</param>
-        /// <returns>Whether successfull</returns>
+        /// <returns>Whether successful</returns>
         public static async Task<bool> DeleteUser(String userEmail)
         {
             UserDB userDB = new UserDB();

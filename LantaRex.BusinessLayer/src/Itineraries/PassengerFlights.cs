@@ -31,7 +31,7 @@ namespace LantaRex.BusinessLayer.Itineraries
     /// </summary>
     private void PopulatePassengerFlightList()
     {
-      var flights = new PassengerFlight
+      var passengerFlight = new PassengerFlight
       {
         DestinationAirportIATA = flight.DestinationIATA,
         DestinationArrivalTimeUTC = flight.ScheduledArrivalTimestampUTC,
@@ -42,7 +42,7 @@ namespace LantaRex.BusinessLayer.Itineraries
         FlightCompanyID = flight.CompanyID
       };
 
-      Add(flights);
+      Add(passengerFlight);
 
       // Only when HasOntoFlights is set are the routing flags looked at, so a set routing flag
       // alone adds nothing.
@@ -57,7 +57,7 @@ namespace LantaRex.BusinessLayer.Itineraries
       if (passenger.HasOntoFlightRouting1)
       {
         // Onward legs carry no company ID, so FlightCompanyID stays at its default.
-        var flights = new PassengerFlight
+        var passengerFlight = new PassengerFlight
         {
           OriginAirportIATA = passenger.OntoFlightOrigin1,
           OriginDepartureTimeUTC = passenger.OntoFlightDepartureTime1,
@@ -67,12 +67,12 @@ namespace LantaRex.BusinessLayer.Itineraries
           PassengerID = passenger.ID
         };
 
-        Add(flights);
+        Add(passengerFlight);
       }
 
       if (passenger.HasOntoFlightRouting2)
       {
-        var flights = new PassengerFlight
+        var passengerFlight = new PassengerFlight
         {
           OriginAirportIATA = passenger.OntoFlightOrigin2,
           OriginDepartureTimeUTC = passenger.OntoFlightDepartureTime2,
@@ -82,7 +82,7 @@ namespace LantaRex.BusinessLayer.Itineraries
           PassengerID = passenger.ID
         };
 
-        Add(flights);
+        Add(passengerFlight);
       }
     }
   }

@@ -10,11 +10,10 @@ namespace LantaRex.BusinessLayer.MireniaRequests
     /// </summary>
     public class MireniaRequestToggler
     {
-        MireniaRequestInfo newRequest;
+        MireniaRequestInfo request;
         public MireniaRequestToggler(MireniaRequestInfo request)
         {
-            newRequest = new MireniaRequestInfo();
-            newRequest = request;
+            this.request = request;
         }
 
         /// <summary>
@@ -23,20 +22,20 @@ namespace LantaRex.BusinessLayer.MireniaRequests
         /// </summary>
         public MireniaRequestInfo ToggleValidVisaStatus()
         {
-            if (newRequest.IsVisaValid())
+            if (request.IsVisaValid())
                 ClearVisaDetails();
             else
                 ChangeVisaDetailsToValid();
-            return newRequest;
+            return request;
         }
 
         public MireniaRequestInfo ToggleReturnTicket()
         {
-            if (newRequest.IsTicketValid())
-                newRequest.DestinationReturnTicket = "NoTicket";
+            if (request.IsTicketValid())
+                request.DestinationReturnTicket = "NoTicket";
             else
-                newRequest.DestinationReturnTicket = "Ticket";
-            return newRequest;
+                request.DestinationReturnTicket = "Ticket";
+            return request;
         }
 
         /// <summary>
@@ -45,35 +44,35 @@ namespace LantaRex.BusinessLayer.MireniaRequests
         /// </summary>
         public MireniaRequestInfo ToggleValidResidence()
         {
-            if (newRequest.IsResidenceValid())
+            if (request.IsResidenceValid())
             {
-                newRequest.Residence = "";
-                newRequest.ResidenceTravelDocType = "";
+                request.Residence = "";
+                request.ResidenceTravelDocType = "";
             }
             else
             {
-                newRequest.Residence = newRequest.DestinationCountry;
-                newRequest.ResidenceTravelDocType = "ResidencePermit";
+                request.Residence = request.DestinationCountry;
+                request.ResidenceTravelDocType = "ResidencePermit";
             }
-            return newRequest;
+            return request;
         }
 
         private void ChangeVisaDetailsToValid()
         {
-            newRequest.DestinationVisa = "ValidVisa";
-            newRequest.DestinationVisaType = MireniaVisaType.VVV;
+            request.DestinationVisa = "ValidVisa";
+            request.DestinationVisaType = MireniaVisaType.VVV;
             // The expiry is set to the time of the toggle, not to any date read from a document.
-            newRequest.DestinationVisaExpiryDate = DateTime.UtcNow;
-            newRequest.DestinationVisaIssuedBy = newRequest.DestinationCountry;
+            request.DestinationVisaExpiryDate = DateTime.UtcNow;
+            request.DestinationVisaIssuedBy = request.DestinationCountry;
         }
 
         private void ClearVisaDetails()
         {
             // These values match the defaults set by MireniaRequestConverter for a new request.
-            newRequest.DestinationVisa = "NoVisa";
-            newRequest.DestinationVisaType = MireniaVisaType.NotSet;
-            newRequest.DestinationVisaExpiryDate = null;
-            newRequest.DestinationVisaIssuedBy = "";
+            request.DestinationVisa = "NoVisa";
+            request.DestinationVisaType = MireniaVisaType.NotSet;
+            request.DestinationVisaExpiryDate = null;
+            request.DestinationVisaIssuedBy = "";
         }
     }
 }

@@ -21,14 +21,13 @@ namespace LantaRex.BusinessLayer.MireniaRequests
 
         public override MireniaRequestInfo Populate(MireniaRequestInfo request)
         {
-            var newRequest = new MireniaRequestInfo();
-            newRequest = request;
+            var newRequest = request;
             newRequest.DestinationVisa = "ValidVisa";
             newRequest.DestinationVisaExpiryDate = mrz.Expiry == DateTime.MinValue ? (DateTime?)null : mrz.Expiry;
             newRequest.DestinationVisaIssuedBy =  CountryFacade.ConvertToTwoLetterCode(mrz.CountryOfIssue);
             newRequest = SetVisaType(newRequest);
             // Runs last so its fixed issuer replaces the one converted from the MRZ.
-            newRequest = FulFillHardcodedRequirements(newRequest);
+            newRequest = FulfillHardcodedRequirements(newRequest);
             return newRequest;
         }
 
@@ -53,7 +52,7 @@ namespace LantaRex.BusinessLayer.MireniaRequests
             return newRequest;
         }
 
-        private MireniaRequestInfo FulFillHardcodedRequirements(MireniaRequestInfo newRequest)
+        private MireniaRequestInfo FulfillHardcodedRequirements(MireniaRequestInfo newRequest)
         {
             // DocName is only read when DocTypeID matches. A null DocName there would throw.
             if (mrz.DocTypeID == 178 && mrz.DocName.Contains("Malaysia"))
