@@ -204,8 +204,7 @@ namespace LantaRex.BusinessObjects
 		/// </summary>
 		public bool IsTicketValid()
 		{
-			bool isValid = (DestinationReturnTicket == "Ticket");
-			return isValid;
+			return DestinationReturnTicket == "Ticket";
 		}
 		#endregion
     }

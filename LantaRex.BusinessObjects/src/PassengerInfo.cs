@@ -234,101 +234,101 @@ namespace LantaRex.BusinessObjects
 		/// <returns>True if any in-memory values were changed</returns>
 		public bool AdlUpdate(PassengerInfo chgPassenger)
 		{
-			var boolResult = false;
+			var anyValueChanged = false;
 
 			// only update these fields if they were provided
 
 			if (!string.IsNullOrEmpty(chgPassenger.TourOperator) && !TourOperator.Equals(chgPassenger.TourOperator, StringComparison.OrdinalIgnoreCase))
 			{
 				TourOperator = chgPassenger.TourOperator;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.LastName) && !LastName.Equals(chgPassenger.LastName, StringComparison.OrdinalIgnoreCase))
 			{
 				LastName = chgPassenger.LastName;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.FirstName) && !FirstName.Equals(chgPassenger.FirstName, StringComparison.OrdinalIgnoreCase))
 			{
 				FirstName = chgPassenger.FirstName;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.MiddleName) && !MiddleName.Equals(chgPassenger.MiddleName, StringComparison.OrdinalIgnoreCase))
 			{
 				MiddleName = chgPassenger.MiddleName;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (chgPassenger.DOB.HasValue)
 			{
 				if (!DOB.HasValue || (DOB.HasValue && !DOB.Value.Equals(chgPassenger.DOB)))
 				{
 					DOB = chgPassenger.DOB;
-					boolResult = true;
+					anyValueChanged = true;
 				}
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.Gender) && !Gender.Equals(chgPassenger.Gender, StringComparison.OrdinalIgnoreCase))
 			{
 				Gender = chgPassenger.Gender;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.Nationality) && !Nationality.Equals(chgPassenger.Nationality, StringComparison.OrdinalIgnoreCase))
 			{
 				Nationality = chgPassenger.Nationality;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.Residence) && !Residence.Equals(chgPassenger.Residence, StringComparison.OrdinalIgnoreCase))
 			{
 				Residence = chgPassenger.Residence;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.OntoFlightNo1) && !OntoFlightNo1.Equals(chgPassenger.OntoFlightNo1, StringComparison.OrdinalIgnoreCase))
 			{
 				OntoFlightNo1 = chgPassenger.OntoFlightNo1;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.OntoFlightOrigin1) && !OntoFlightOrigin1.Equals(chgPassenger.OntoFlightOrigin1, StringComparison.OrdinalIgnoreCase))
 			{
 				OntoFlightOrigin1 = chgPassenger.OntoFlightOrigin1;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.OntoFlightDestination1) && !OntoFlightDestination1.Equals(chgPassenger.OntoFlightDestination1, StringComparison.OrdinalIgnoreCase))
 			{
 				OntoFlightDestination1 = chgPassenger.OntoFlightDestination1;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (chgPassenger.OntoFlightDepartureTime1.HasValue)
 			{
 				if (!OntoFlightDepartureTime1.HasValue || (OntoFlightDepartureTime1.HasValue && !OntoFlightDepartureTime1.Value.Equals(chgPassenger.OntoFlightDepartureTime1)))
 				{
 					OntoFlightDepartureTime1 = chgPassenger.OntoFlightDepartureTime1;
-					boolResult = true;
+					anyValueChanged = true;
 				}
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.OntoFlightNo2) && !OntoFlightNo2.Equals(chgPassenger.OntoFlightNo2, StringComparison.OrdinalIgnoreCase))
 			{
 				OntoFlightNo2 = chgPassenger.OntoFlightNo2;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.OntoFlightOrigin2) && !OntoFlightOrigin2.Equals(chgPassenger.OntoFlightOrigin2, StringComparison.OrdinalIgnoreCase))
 			{
 				OntoFlightOrigin2 = chgPassenger.OntoFlightOrigin2;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (!string.IsNullOrEmpty(chgPassenger.OntoFlightDestination2) && !OntoFlightDestination2.Equals(chgPassenger.OntoFlightDestination2, StringComparison.OrdinalIgnoreCase))
 			{
 				OntoFlightDestination2 = chgPassenger.OntoFlightDestination2;
-				boolResult = true;
+				anyValueChanged = true;
 			}
 			if (chgPassenger.OntoFlightDepartureTime2.HasValue)
 			{
 				if (!OntoFlightDepartureTime2.HasValue || (OntoFlightDepartureTime2.HasValue && !OntoFlightDepartureTime2.Value.Equals(chgPassenger.OntoFlightDepartureTime2)))
 				{
 					OntoFlightDepartureTime2 = chgPassenger.OntoFlightDepartureTime2;
-					boolResult = true;
+					anyValueChanged = true;
 				}
 			}
 
-			return boolResult;
+			return anyValueChanged;
 		}
 		#endregion
 	}

@@ -65,11 +65,11 @@ namespace LantaRex.BusinessObjects
 
 			// set a default destination type, to 'vacation,' for those clients who are upgrading from a version of
 			// the application where only options were One Way and Round Trip. Attempting to deserialize a string
-			// ("One Way") as an integer value (the value of the default vacation enum item) results in a JsonSerialization.Exception
-			int docDest;
+			// ("One Way") as an integer value (the value of the default vacation enum item) results in a JsonSerializationException
+			int numericTravelPurpose;
 			// A numeric stored value is an older enum form that no longer deserialises; it is
 			// reset to "vacation".
-			if (int.TryParse(GetSettingValue<string>(SettingType.DefaultTravelPurpose), out docDest))
+			if (int.TryParse(GetSettingValue<string>(SettingType.DefaultTravelPurpose), out numericTravelPurpose))
 			{
 				PutSettingValue(SettingType.DefaultTravelPurpose, JsonConvert.SerializeObject("vacation"));
 			}
@@ -107,8 +107,7 @@ namespace LantaRex.BusinessObjects
 			if (setting == null)
 				return;
 
-			var position = IndexOf(setting);
-			this[position].JsonValue = jsonValue;
+			this[IndexOf(setting)].JsonValue = jsonValue;
 		}
 		#endregion
 	}
