@@ -108,9 +108,7 @@ namespace LantaRex.Presentation.ManualFlightEntry
         //to preserve state when screen is backgrounded after leaving for a selection list menu
         public void RefreshFieldsFromSnapshot(ManualFlightViewModel savedFields, ManualFlightDataRestrictions savedRestrictions)
         {
-            viewModel = new ManualFlightViewModel();
-            // The snapshot object itself becomes the view model; the one created on the line
-            // before is thrown away.
+            // The snapshot object itself becomes the view model.
             viewModel = savedFields;
 
             // A missing saved restriction means no limits at all.

@@ -31,7 +31,6 @@ namespace LantaRex.Presentation.Models
 
         public RequestPresentationModel(MireniaFlightQueryInfo query)
         {
-            request = new MireniaRequestInfo();
             parameterHelper = new ParameterHelper(Storage.MireniaParameters);
             request = query.Request;
             requestCountry = query.Request.DestinationCountry;
@@ -129,7 +128,6 @@ namespace LantaRex.Presentation.Models
         /// </summary>
         public MireniaRequestInfo ToRequestObject()
         {
-            var request = this.request;
             request.TravelPurpose = GetValue(SelectionType.TravelPurpose);
             request.DestinationReturnTicket = GetValue(SelectionType.ReturnTicket);
             // "30" gives 30. Text outside -32768..32767 throws OverflowException, other
