@@ -203,19 +203,18 @@ namespace LantaRex.Presentation
                 return;
             }
 
-            potentialMatches = new MireniaQueryList();
             potentialMatches = mireniaQueryList;
 
-            var readiedFlights = potentialMatches.Select(p => p.Flight);
+            var matchedFlights = potentialMatches.Select(p => p.Flight);
 
-            FlightList myFlightPassengers = new FlightList();
-            foreach (var ready in readiedFlights)
+            FlightList flights = new FlightList();
+            foreach (var flight in matchedFlights)
             {
-                myFlightPassengers.Add(ready);
+                flights.Add(flight);
             }
 
 
-            view.OpenPotentialMatchesScreen(myFlightPassengers);
+            view.OpenPotentialMatchesScreen(flights);
             view.HideLoading();
         }
 

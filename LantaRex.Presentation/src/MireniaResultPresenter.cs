@@ -169,13 +169,13 @@ namespace LantaRex.Presentation
                     ToggleSubsectionExpansion(resultCell);
                     break;
                 case ResultCellType.DestinationSection:
-                    var scanButtonDestination = (DestinationSection) resultCell;
-                    if (scanButtonDestination.IsScanVisaButtonVisible)
+                    var section = (DestinationSection) resultCell;
+                    if (section.IsScanVisaButtonVisible)
                     {
                         // The button text decides the action: "Edit" opens the edit screen for the
                         // first query, any other text starts a scan for this destination's extra
                         // document.
-                        if (scanButtonDestination.ScanButtonText == "Edit")
+                        if (section.ScanButtonText == "Edit")
                         {
                             view.OpenRequestEditScreen(mireniaQueryList.First());
                         }
@@ -228,9 +228,9 @@ namespace LantaRex.Presentation
             RequestSelectedForEdit(mireniaQueryList.First().Flight.ID);
         }
 
-        public void RequestSelectedForEdit(Guid queryID)
+        public void RequestSelectedForEdit(Guid flightID)
         {
-            var queryToEdit = mireniaQueryList.FirstOrDefault(q => q.Flight.ID == queryID);
+            var queryToEdit = mireniaQueryList.FirstOrDefault(q => q.Flight.ID == flightID);
             if (queryToEdit == null)
             {
                 view.ShowDialog("Selected request is missing. Try again.");

@@ -118,11 +118,11 @@ namespace LantaRex.Presentation
             view.HideLoading();
         }
 
-        void PutPassengersInNameOrderAndUpdateView(List<PassengerInfo> allPassengers)
+        void PutPassengersInNameOrderAndUpdateView(List<PassengerInfo> passengers)
         {
             // The second OrderBy re-sorts the whole list. LINQ's sort is stable, so the result is
             // ordered by last name, with first-name order kept among equal last names.
-            var orderedPassengers = allPassengers.OrderBy(p => p.FirstName).OrderBy(p => p.LastName).ToList();
+            var orderedPassengers = passengers.OrderBy(p => p.FirstName).OrderBy(p => p.LastName).ToList();
             view.UpdateVisiblePassengers(orderedPassengers);
 
         }

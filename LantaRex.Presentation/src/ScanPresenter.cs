@@ -167,7 +167,7 @@ namespace LantaRex.Presentation
                 // Settings are read per capture, so changes take effect on the next scan.
                 var settings = SettingsFacade.GenerateSettingsListForThisDevice();
                 var debugMode = settings.GetSettingValue<bool>(SettingType.DebugScans);
-                var scanConfirmation = settings.GetSettingValue<bool>(SettingType.ConfirmSecondaryScans);
+                var secondaryConfirmation = settings.GetSettingValue<bool>(SettingType.ConfirmSecondaryScans);
                 var primaryConfirmation = settings.GetSettingValue<bool>(SettingType.ConfirmPrimaryScans);
 
 
@@ -191,7 +191,7 @@ namespace LantaRex.Presentation
                     view.ShowPrimaryDocumentConfirmation(promptText, mrz);
                     return;
                 }
-                else if (scanConfirmation && isAdditionalDocument)
+                else if (secondaryConfirmation && isAdditionalDocument)
                 {
                     var promptText = GetConfirmationPromptText(mrz, regulaType);
                     view.ShowSecondaryDocumentConfirmation(promptText, mrz);
@@ -204,9 +204,9 @@ namespace LantaRex.Presentation
             {
                 view.ShowDeepScanPrompt(mireniaException.Message);
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
-                view.ShowDialogAndExit(e2.Message);
+                view.ShowDialogAndExit(ex.Message);
             }
         }
 
@@ -217,13 +217,10 @@ namespace LantaRex.Presentation
         /// </summary>
         private MrzScanInfo StripMRZNameFieldsOfReturnCharacters(MrzScanInfo mrz)
         {
-            var newMRZ = new MrzScanInfo();
-
-            var modifiedMRZ = mrz;
             mrz.GivenNames = mrz.GivenNames?.Replace("\n", " ");
-            modifiedMRZ.Surname = mrz.Surname?.Replace("\n", " ");
+            mrz.Surname = mrz.Surname?.Replace("\n", " ");
 
-            return modifiedMRZ;
+            return mrz;
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace LantaRex.Tests
             var (view, presenter) = Open(new ManualFlightDataRestrictions
             {
                 MinimumDepartureTime = minimumHour.HasValue ? day.AddHours(minimumHour.Value) : DateTime.MinValue,
-                MaxiumArrivalTime = maximumHour.HasValue ? day.AddHours(maximumHour.Value) : DateTime.MaxValue
+                MaximumArrivalTime = maximumHour.HasValue ? day.AddHours(maximumHour.Value) : DateTime.MaxValue
             });
 
             presenter.FieldUpdated("DepartureDate", "01-May-2030");
@@ -132,7 +132,7 @@ namespace LantaRex.Tests
 
             Assert.Equal((origin, destination), (restrictions.FixedOrigin, restrictions.FixedDestination));
             Assert.Equal(minimumHour.HasValue ? T0.AddHours(minimumHour.Value) : DateTime.MinValue, restrictions.MinimumDepartureTime);
-            Assert.Equal(maximumHour.HasValue ? T0.AddHours(maximumHour.Value) : DateTime.MaxValue, restrictions.MaxiumArrivalTime);
+            Assert.Equal(maximumHour.HasValue ? T0.AddHours(maximumHour.Value) : DateTime.MaxValue, restrictions.MaximumArrivalTime);
         }
     }
 }

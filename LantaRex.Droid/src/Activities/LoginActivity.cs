@@ -67,9 +67,9 @@ namespace LantaRex.Droid.Activities
             FindViewById<CheckBox>(Resource.Id.login_savecredentials).Checked = true;
         }
 
-        public void ShowError(string v)
+        public void ShowError(string message)
         {
-            RunOnUiThread(() => ShowDialog("Error", v));
+            RunOnUiThread(() => ShowDialog("Error", message));
         }
 
         public void SetProgressPercentage(int progress)

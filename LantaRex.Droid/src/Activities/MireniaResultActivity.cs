@@ -252,7 +252,7 @@ namespace LantaRex.Droid.Activities
 
             countryRoute.Text = destinationResult.OriginIATA + " - " + destinationResult.DestinationIATA;
             flightValue.Text = destinationResult.FlightNo;
-            dateValue.Text = destinationResult.DepatureDate;
+            dateValue.Text = destinationResult.DepartureDate;
 
             var color = resourceBroker.GetColor(destinationResult.Result, this);
 

@@ -36,8 +36,8 @@ namespace LantaRex.Presentation.Helpers
                 var allCountryCodes = GetAllCountrySelections();
                 // When "ZZ" is absent, FirstOrDefault returns null and removing null changes
                 // nothing.
-                var naa = allCountryCodes.FirstOrDefault(c => c.ReturnValue == "ZZ"); // remove ZZ as it's not acceptable cab3 code
-                allCountryCodes.Remove(naa);
+                var zzCountry = allCountryCodes.FirstOrDefault(c => c.ReturnValue == "ZZ"); // remove ZZ as it's not an acceptable country code
+                allCountryCodes.Remove(zzCountry);
                 return allCountryCodes;
             }
 

@@ -11,6 +11,6 @@ namespace LantaRex.Presentation.ManualFlightEntry
 
         public DateTime MinimumDepartureTime { get; set; } = DateTime.MinValue;
 
-        public DateTime MaxiumArrivalTime { get; set; } = DateTime.MaxValue;
+        public DateTime MaximumArrivalTime { get; set; } = DateTime.MaxValue;
     }
 }

@@ -81,7 +81,7 @@ namespace LantaRex.Presentation.ManualFlightEntry
         {
             var nextFlight = listOfFlights.ElementAt(position + 1);
             restrictions.FixedDestination = nextFlight.OriginIATA;
-            restrictions.MaxiumArrivalTime = TrimSecondsFromDate(nextFlight.DepartureTimeUTC);
+            restrictions.MaximumArrivalTime = TrimSecondsFromDate(nextFlight.DepartureTimeUTC);
             return restrictions;
         }
 

@@ -23,9 +23,9 @@ namespace LantaRex.Presentation.ManualFlightEntry
                 throw new InvalidManualFlightDepartureException("Departure time must fall after " + restrictions.MinimumDepartureTime.ToString("HH:mm dd-MMM-yyyy") + " or itinerary will be invalid");
             }
 
-            if (arrival > restrictions.MaxiumArrivalTime)
+            if (arrival > restrictions.MaximumArrivalTime)
             {
-                throw new InvalidManualFlightArrivalException("Arrival time must fall before " + restrictions.MaxiumArrivalTime.ToString("HH:mm dd-MMM-yyyy") + " or itinerary will be invalid");
+                throw new InvalidManualFlightArrivalException("Arrival time must fall before " + restrictions.MaximumArrivalTime.ToString("HH:mm dd-MMM-yyyy") + " or itinerary will be invalid");
             }
         }
     }

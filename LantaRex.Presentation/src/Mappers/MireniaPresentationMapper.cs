@@ -62,7 +62,7 @@ namespace LantaRex.Presentation.Mappers
                     Country = countryHeader.CountryName,
                     IsVisible = true,
                     OriginIATA = parser.GetOriginForResponse(countryHeader).ToUpper(),
-                    DepatureDate = parser.GetDepartureDateForResponse(countryHeader),
+                    DepartureDate = parser.GetDepartureDateForResponse(countryHeader),
                     FlightNo = parser.GetFlightNoForResponse(countryHeader),
                     DestinationIATA = countryHeader.DestinationCode.ToUpper(),
                     Result = GetResultCode(countryHeader.SufficientDocumentation)

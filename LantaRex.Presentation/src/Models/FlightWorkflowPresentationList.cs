@@ -42,7 +42,6 @@ namespace LantaRex.Presentation.Models
             var boardingFlight = new FlightWorkflowPresentationModel();
             boardingFlight.ID = Guid.NewGuid();
             boardingFlight.CompanyCode = boardingPass.CompanyCode;
-            var itin = new PassengerItinerary();
             boardingFlight.OriginIATA = boardingPass.OriginIATA;
             boardingFlight.DestinationIATA = boardingPass.DestinationIATA;
             // Only digits are kept, e.g. "XY0123" becomes "0123".
@@ -127,9 +126,9 @@ namespace LantaRex.Presentation.Models
             this[indexOfFlight] = capturedFlight;
         }
 
-        private bool FlightIsAlreadyInList(Guid iD)
+        private bool FlightIsAlreadyInList(Guid id)
         {
-            return this.FirstOrDefault(f => f.ID == iD) != null;
+            return this.FirstOrDefault(f => f.ID == id) != null;
         }
 
         /// <summary>

@@ -68,10 +68,10 @@ namespace LantaRex.Presentation.ViewModels
                 DepartureTimeUTC = restrictions.MinimumDepartureTime.ToString("HH:mm");
             }
 
-            if (restrictions.MaxiumArrivalTime != DateTime.MaxValue && string.IsNullOrEmpty(ArrivalTimeUTC))
+            if (restrictions.MaximumArrivalTime != DateTime.MaxValue && string.IsNullOrEmpty(ArrivalTimeUTC))
             {
-                ArrivalDate = restrictions.MaxiumArrivalTime.ToString("dd-MMM-yyyy");
-                ArrivalTimeUTC = restrictions.MaxiumArrivalTime.ToString("HH:mm");
+                ArrivalDate = restrictions.MaximumArrivalTime.ToString("dd-MMM-yyyy");
+                ArrivalTimeUTC = restrictions.MaximumArrivalTime.ToString("HH:mm");
             }
         }
 

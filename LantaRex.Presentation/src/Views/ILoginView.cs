@@ -17,7 +17,7 @@ namespace LantaRex.Presentation.Views
         /// </summary>
         UserInfo GetLoginFieldsAsUser();
 
-        void ShowError(string v);
+        void ShowError(string message);
 
         void TransitionToMainScreenWithUser(UserInfo authenticatedUser);
 

@@ -10,7 +10,7 @@ namespace LantaRex.Presentation.Models.ResultModels
         public string Country { get; set; }
         public string OriginIATA { get; set; }
         public string DestinationIATA { get; set; }
-        public string DepatureDate { get; set; }
+        public string DepartureDate { get; set; }
         public string FlightNo { get; set; }
         bool isExpanded = false;
         /// <summary>
