@@ -118,9 +118,9 @@ namespace LantaRex.Droid.Activities
             presenter.FieldUpdated(identifier, datetime.ToString("dd-MMM-yyyy"));
         }
 
-        public void TimeSelected(int hour, int minute, string identifer = "")
+        public void TimeSelected(int hour, int minute, string identifier = "")
         {
-            presenter.FieldUpdated(identifer, string.Format("{0:00}:{1:00}", hour, minute));
+            presenter.FieldUpdated(identifier, string.Format("{0:00}:{1:00}", hour, minute));
         }
 
         public void ReturnManuallyEnteredValueToFlightWorkflow(ManualFlightViewModel viewModel)

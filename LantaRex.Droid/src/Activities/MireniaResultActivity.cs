@@ -84,15 +84,13 @@ namespace LantaRex.Droid.Activities
             {
                 // The selector returns the chosen request's id as a string; Guid.Parse throws if
                 // it is not a valid Guid.
-                var guidResult = data.GetStringExtra("selected_value");
-                var guid = Guid.Parse(guidResult);
+                var guid = Guid.Parse(data.GetStringExtra("selected_value"));
                 presenter.RequestSelectedForEdit(guid);
             }
 
             if (requestCode == EDIT_REQUEST_CODE)
             {
-                var editedModifiction = data.GetStringExtra("request_update");
-                var modifiedInfo = JsonSerialization.Deserialize<MireniaRequestInfo>(editedModifiction);
+                var modifiedInfo = JsonSerialization.Deserialize<MireniaRequestInfo>(data.GetStringExtra("request_update"));
                 // async void: an exception from the awaited update is not passed back to the
                 // caller of this override.
                 await presenter.UpdateAllRequestsWithEditedValues(modifiedInfo);
@@ -161,13 +159,12 @@ namespace LantaRex.Droid.Activities
 
             var resourceBroker = new ResultResourceRetriever();
             var resultView = view.FindViewById<TextView>(Resource.Id.resultView);
-            var resultImage = view.FindViewById<ImageView>(Resource.Id.textRequestSubsectionExpandButton);
+            var arrowImage = view.FindViewById<ImageView>(Resource.Id.textRequestSubsectionExpandButton);
             var detailView = view.FindViewById<LinearLayout>(Resource.Id.textRequestSubsectionDetailView);
             var rootView = view.FindViewById<RelativeLayout>(Resource.Id.resultSubsectionRoot);
 
             resultView.Text = resultSubsection.Header;
-            var imageResourceId = new ResultResourceRetriever().GetArrowImageResource(resultSubsection.Result);
-            resultImage.SetImageResource(imageResourceId);
+            arrowImage.SetImageResource(resourceBroker.GetArrowImageResource(resultSubsection.Result));
             // Visibility is reset first because the same layout fields are written on every call;
             // without it a hidden state set for one item could carry over.
             rootView.Visibility = ViewStates.Visible;
@@ -183,12 +180,12 @@ namespace LantaRex.Droid.Activities
             // resource serves both states.
             if (resultSubsection.IsExpanded)
             {
-                resultImage.ScaleY = -1;
+                arrowImage.ScaleY = -1;
                 AddDetailsToCell(resultSubsection, detailView);
                 return view;
             }
 
-            resultImage.ScaleY = 1;
+            arrowImage.ScaleY = 1;
             // Rows are inflated fresh on each call, so details are removed and re-added from the
             // item's IsExpanded flag and never come from earlier rows.
             detailView.RemoveAllViews();
@@ -399,18 +396,15 @@ namespace LantaRex.Droid.Activities
         public void OpenScannerForAdditionalDocument(bool shouldUseFullProcess = false)
         {
             var intent = new Intent(this, typeof(ScanActivity));
-            var scanType = JsonSerialization.Serialize(ScanType.MRZ);
-            intent.PutExtra("scan_type", scanType);
+            intent.PutExtra("scan_type", JsonSerialization.Serialize(ScanType.MRZ));
 
-            var isSecondaryDoc = JsonSerialization.Serialize(true);
-            intent.PutExtra("secondary_doc", isSecondaryDoc);
+            intent.PutExtra("secondary_doc", JsonSerialization.Serialize(true));
 
             // The scan mode extra is only added for the full process; otherwise the scanner works
             // without it.
             if(shouldUseFullProcess)
             {
-                var scanMode = JsonSerialization.Serialize(ScannerMode.Full);
-                intent.PutExtra("scan_mode", scanMode);
+                intent.PutExtra("scan_mode", JsonSerialization.Serialize(ScannerMode.Full));
             }
 
             StartActivityForResult(intent, ADDITIONAL_DOC_REQUEST);
@@ -420,8 +414,7 @@ namespace LantaRex.Droid.Activities
         {
             var intent = new Intent(this, typeof(EditRequestActivity));
 
-            var objectData = JsonSerialization.Serialize(mireniaFlightQueryInfo);
-            intent.PutExtra("query", objectData);
+            intent.PutExtra("query", JsonSerialization.Serialize(mireniaFlightQueryInfo));
             StartActivityForResult(intent, EDIT_REQUEST_CODE);
         }
 
@@ -533,14 +526,12 @@ namespace LantaRex.Droid.Activities
         /// </summary>
         public T GetPassedObject<T>(string key)
         {
-            var extras = Intent.Extras;
             if (Intent.Extras == null || !Intent.Extras.ContainsKey(key))
             {
                 return default(T);
             }
             var serializedString = Intent.Extras.GetString(key);
-            var convertedObject = JsonSerialization.Deserialize<T>(serializedString);
-            return convertedObject;
+            return JsonSerialization.Deserialize<T>(serializedString);
         }
 
         /// <summary>

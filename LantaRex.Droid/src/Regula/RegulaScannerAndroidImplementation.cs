@@ -192,7 +192,7 @@ namespace LantaRex.Droid.Regula
             MrzCaptured?.Invoke(this, new MrzCapturedEventArgs(mrz));
         }
 
-        public void OnInitCompleted(bool wasInitializationSuccessful, string p1)
+        public void OnInitCompleted(bool wasInitializationSuccessful, string error)
         {
             ReaderInitialized?.Invoke(this, new ReaderInitializedArgs(wasInitializationSuccessful));
         }
@@ -202,12 +202,12 @@ namespace LantaRex.Droid.Regula
             DocumentReader.Instance().StopScanner();
         }
 
-        public void OnPrepareCompleted(bool p0, string p1)
+        public void OnPrepareCompleted(bool success, string error)
         {
             // A failed or cancelled preparation is reported as an error, not as a prepared reader.
-            if (!p0)
+            if (!success)
             {
-                RaiseError("The document reader could not be prepared. " + p1);
+                RaiseError("The document reader could not be prepared. " + error);
                 return;
             }
             // These two events are invoked without a null check, so a subscriber must be attached

@@ -40,8 +40,7 @@ namespace LantaRex.Droid.Activities.Fragments
 
         public static FlightListFragment NewInstance(FlightListPresenter presenter)
         {
-            FlightListFragment fragment = new FlightListFragment(presenter);
-            return fragment;
+            return new FlightListFragment(presenter);
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)

@@ -2,6 +2,6 @@ namespace LantaRex.Droid.Activities.Fragments
 {
 	public interface IReceivesTimePickerResult
 	{
-		void TimeSelected(int hour, int minute, string identifer = "");
+		void TimeSelected(int hour, int minute, string identifier = "");
 	}
 }
