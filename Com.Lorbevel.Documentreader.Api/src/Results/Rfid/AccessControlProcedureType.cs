@@ -56,23 +56,22 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             // no second Java instance may be created.
             if (Handle != IntPtr.Zero)
                 return;
-            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), (JniArgumentValue*)null);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             // The handle must be attached before FinishCreateInstance runs the Java constructor on
             // it. The local reference is handed over, so the wrapper owns its release.
             SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("()V", (Java.Interop.IJavaPeerable)(object)this, (JniArgumentValue*)null);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
         [Register("activeOptionIdx")]
         public int ActiveOptionIdx
         {
             get
             {
-                int result = _members.InstanceFields.GetInt32Value("activeOptionIdx.I", (Java.Interop.IJavaPeerable)this);
-                return result;
+                return _members.InstanceFields.GetInt32Value("activeOptionIdx.I", this);
             }
             set
             {
-                _members.InstanceFields.SetValue("activeOptionIdx.I", (Java.Interop.IJavaPeerable)this, value);
+                _members.InstanceFields.SetValue("activeOptionIdx.I", this, value);
             }
         }
 
@@ -109,14 +108,14 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                return JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("notifications.Ljava/util/List;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
+                return JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("notifications.Ljava/util/List;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr handle = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("notifications.Ljava/util/List;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("notifications.Ljava/util/List;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
@@ -132,12 +131,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             {
                 // "J" is a Java long. The C# type must match the signature letter, and
                 // Application.status is an int instead.
-                long result = _members.InstanceFields.GetInt64Value("status.J", (Java.Interop.IJavaPeerable)this);
-                return result;
+                return _members.InstanceFields.GetInt64Value("status.J", this);
             }
             set
             {
-                _members.InstanceFields.SetValue("status.J", (Java.Interop.IJavaPeerable)this, value);
+                _members.InstanceFields.SetValue("status.J", this, value);
             }
         }
         [Register("type")]
@@ -145,12 +143,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                int result = _members.InstanceFields.GetInt32Value("type.I", (Java.Interop.IJavaPeerable)this);
-                return result;
+                return _members.InstanceFields.GetInt32Value("type.I", this);
             }
             set
             {
-                _members.InstanceFields.SetValue("type.I", (Java.Interop.IJavaPeerable)this, value);
+                _members.InstanceFields.SetValue("type.I", this, value);
             }
         }
     }

@@ -48,11 +48,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             // object, so construction stops here.
             if (Handle != IntPtr.Zero)
                 return;
-            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), (JniArgumentValue*)null);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             // This must follow SetHandle, because the Java constructor runs on the instance that
             // SetHandle attached.
             SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("()V", (Java.Interop.IJavaPeerable)(object)this, (JniArgumentValue*)null);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
         [Register("applicationID")]
         public string ApplicationID
@@ -61,8 +61,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             {
                 // TransferLocalRef makes GetString take the local reference and delete it once
                 // converted. A null Java field comes back as null.
-                string result = JNIEnv.GetString(_members.InstanceFields.GetObjectValue("applicationID.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
-                return result;
+                return JNIEnv.GetString(_members.InstanceFields.GetObjectValue("applicationID.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -72,7 +71,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
                 IntPtr handle = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("applicationID.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("applicationID.Ljava/lang/String;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
@@ -85,15 +84,14 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                string result = JNIEnv.GetString(_members.InstanceFields.GetObjectValue("dataHashAlgorithm.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
-                return result;
+                return JNIEnv.GetString(_members.InstanceFields.GetObjectValue("dataHashAlgorithm.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr handle = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("dataHashAlgorithm.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("dataHashAlgorithm.Ljava/lang/String;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
@@ -107,7 +105,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                return JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("files.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
+                return JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("files.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -116,7 +114,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
                 IntPtr handle = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("files.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("files.Ljava/util/ArrayList;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
@@ -131,12 +129,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             {
                 // "I" is a Java int here, while the status field of AccessControlProcedureType is
                 // a long.
-                int result = _members.InstanceFields.GetInt32Value("status.I", (Java.Interop.IJavaPeerable)this);
-                return result;
+                return _members.InstanceFields.GetInt32Value("status.I", this);
             }
             set
             {
-                _members.InstanceFields.SetValue("status.I", (Java.Interop.IJavaPeerable)this, value);
+                _members.InstanceFields.SetValue("status.I", this, value);
             }
         }
         [Register("type")]
@@ -144,12 +141,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                int result = _members.InstanceFields.GetInt32Value("type.I", (Java.Interop.IJavaPeerable)this);
-                return result;
+                return _members.InstanceFields.GetInt32Value("type.I", this);
             }
             set
             {
-                _members.InstanceFields.SetValue("type.I", (Java.Interop.IJavaPeerable)this, value);
+                _members.InstanceFields.SetValue("type.I", this, value);
             }
         }
         [Register("unicodeVersion")]
@@ -157,15 +153,14 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                string result = JNIEnv.GetString(_members.InstanceFields.GetObjectValue("unicodeVersion.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
-                return result;
+                return JNIEnv.GetString(_members.InstanceFields.GetObjectValue("unicodeVersion.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr handle = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("unicodeVersion.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("unicodeVersion.Ljava/lang/String;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
@@ -178,15 +173,14 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                string result = JNIEnv.GetString(_members.InstanceFields.GetObjectValue("version.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
-                return result;
+                return JNIEnv.GetString(_members.InstanceFields.GetObjectValue("version.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr handle = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("version.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("version.Ljava/lang/String;", this, new JniObjectReference(handle));
                 }
                 finally
                 {

@@ -44,10 +44,10 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             // another one.
             if (Handle != IntPtr.Zero)
                 return;
-            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), (JniArgumentValue*)null);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             // The handle is attached before the Java constructor runs in FinishCreateInstance.
             SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("()V", (Java.Interop.IJavaPeerable)(object)this, (JniArgumentValue*)null);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
         [Register("fromJson", "(Ljava/lang/String;)Lcom/lorbevel/documentreader/api/results/rfid/Attribute;", "")]
         public static unsafe Attribute FromJson(string json)
@@ -85,15 +85,14 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             {
                 // Unlike the int type fields of the other results, this type field is a Java
                 // string.
-                string result = JNIEnv.GetString(_members.InstanceFields.GetObjectValue("type.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
-                return result;
+                return JNIEnv.GetString(_members.InstanceFields.GetObjectValue("type.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr handle = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("type.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("type.Ljava/lang/String;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
@@ -106,7 +105,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                return GetObject<Value>(_members.InstanceFields.GetObjectValue("value.Lcom/lorbevel/documentreader/api/results/rfid/Value;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<Value>(_members.InstanceFields.GetObjectValue("value.Lcom/lorbevel/documentreader/api/results/rfid/Value;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -115,7 +114,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
                 IntPtr handle = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("value.Lcom/lorbevel/documentreader/api/results/rfid/Value;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("value.Lcom/lorbevel/documentreader/api/results/rfid/Value;", this, new JniObjectReference(handle));
                 }
                 finally
                 {

@@ -44,11 +44,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             // object, so no new instance is made.
             if (Handle != IntPtr.Zero)
                 return;
-            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", ((object)this).GetType(), (JniArgumentValue*)null);
+            JniObjectReference reference = _members.InstanceMethods.StartCreateInstance("()V", GetType(), null);
             // The handle is attached before FinishCreateInstance runs the Java constructor on that
             // same object.
             SetHandle(reference.Handle, JniHandleOwnership.TransferLocalRef);
-            _members.InstanceMethods.FinishCreateInstance("()V", (Java.Interop.IJavaPeerable)(object)this, (JniArgumentValue*)null);
+            _members.InstanceMethods.FinishCreateInstance("()V", this, null);
         }
         [Register("fromJson", "(Ljava/lang/String;)Lcom/lorbevel/documentreader/api/results/rfid/Authority;", "")]
         public static unsafe Authority FromJson(string json)
@@ -85,7 +85,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             {
                 // The Java field is declared as ArrayList, and the key's signature has to say so
                 // exactly. A null field yields null.
-                return JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("attributes.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
+                return JavaList.FromJniHandle(_members.InstanceFields.GetObjectValue("attributes.Ljava/util/ArrayList;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -94,7 +94,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
                 IntPtr handle = JavaList.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("attributes.Ljava/util/ArrayList;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("attributes.Ljava/util/ArrayList;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
@@ -107,15 +107,14 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
         {
             get
             {
-                string result = JNIEnv.GetString(_members.InstanceFields.GetObjectValue("data.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
-                return result;
+                return JNIEnv.GetString(_members.InstanceFields.GetObjectValue("data.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
                 IntPtr handle = JNIEnv.NewString(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("data.Ljava/lang/String;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("data.Ljava/lang/String;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
@@ -130,7 +129,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
             {
                 // The friendlyName field has the same Value type as Attribute.Value. The key
                 // therefore carries the full Value class signature.
-                return GetObject<Value>(_members.InstanceFields.GetObjectValue("friendlyName.Lcom/lorbevel/documentreader/api/results/rfid/Value;", (Java.Interop.IJavaPeerable)this).Handle, JniHandleOwnership.TransferLocalRef);
+                return GetObject<Value>(_members.InstanceFields.GetObjectValue("friendlyName.Lcom/lorbevel/documentreader/api/results/rfid/Value;", this).Handle, JniHandleOwnership.TransferLocalRef);
             }
             set
             {
@@ -139,7 +138,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Rfid
                 IntPtr handle = JNIEnv.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("friendlyName.Lcom/lorbevel/documentreader/api/results/rfid/Value;", (Java.Interop.IJavaPeerable)this, new JniObjectReference(handle));
+                    _members.InstanceFields.SetValue("friendlyName.Lcom/lorbevel/documentreader/api/results/rfid/Value;", this, new JniObjectReference(handle));
                 }
                 finally
                 {
