@@ -103,19 +103,19 @@ namespace NO.Nordicsemi.Android.Ble {
 		/// references the Java side still uses. A null Java argument becomes a null managed
 		/// argument.
 		/// </summary>
-		static void n_OnCharacteristicNotified_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_OnCharacteristicNotified_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_ (IntPtr jnienv, IntPtr native__this, IntPtr native_gatt, IntPtr native_characteristic)
 		{
 			 // The receiver is resolved through jnienv, because the callback thread's JNI
 			 // environment is the one that owns native__this.
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothGatt p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGatt> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothGattCharacteristic p1 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattCharacteristic> (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.OnCharacteristicNotified (p0, p1);
+			global::Android.Bluetooth.BluetoothGatt gatt = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGatt> (native_gatt, JniHandleOwnership.DoNotTransfer);
+			global::Android.Bluetooth.BluetoothGattCharacteristic characteristic = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattCharacteristic> (native_characteristic, JniHandleOwnership.DoNotTransfer);
+			__this.OnCharacteristicNotified (gatt, characteristic);
 		}
 		
 		IntPtr id_onCharacteristicNotified_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onCharacteristicNotified' and count(parameter)=2 and parameter[1][@type='android.bluetooth.BluetoothGatt'] and parameter[2][@type='android.bluetooth.BluetoothGattCharacteristic']]"
-		public unsafe void OnCharacteristicNotified (global::Android.Bluetooth.BluetoothGatt p0, global::Android.Bluetooth.BluetoothGattCharacteristic p1)
+		public unsafe void OnCharacteristicNotified (global::Android.Bluetooth.BluetoothGatt gatt, global::Android.Bluetooth.BluetoothGattCharacteristic characteristic)
 		{
 			// The method ID is looked up once per instance and cached. A zero value means it has
 			// not been looked up yet. The lookup uses class_ref, so it fails if Dispose has
@@ -126,8 +126,8 @@ namespace NO.Nordicsemi.Android.Ble {
 			// all CallVoidMethod needs. A null managed argument is passed to Java as a null
 			// reference.
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JValue (gatt == null ? IntPtr.Zero : ((global::Java.Lang.Object) gatt).Handle);
+			__args [1] = new JValue (characteristic == null ? IntPtr.Zero : ((global::Java.Lang.Object) characteristic).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onCharacteristicNotified_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_, __args);
 		}
 		
@@ -143,23 +143,23 @@ namespace NO.Nordicsemi.Android.Ble {
 			return cb_onCharacteristicWrite_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_;
 		}
 
-		static void n_OnCharacteristicWrite_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_OnCharacteristicWrite_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_ (IntPtr jnienv, IntPtr native__this, IntPtr native_gatt, IntPtr native_characteristic)
 		{
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothGatt p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGatt> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothGattCharacteristic p1 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattCharacteristic> (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.OnCharacteristicWrite (p0, p1);
+			global::Android.Bluetooth.BluetoothGatt gatt = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGatt> (native_gatt, JniHandleOwnership.DoNotTransfer);
+			global::Android.Bluetooth.BluetoothGattCharacteristic characteristic = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothGattCharacteristic> (native_characteristic, JniHandleOwnership.DoNotTransfer);
+			__this.OnCharacteristicWrite (gatt, characteristic);
 		}
 		
 		IntPtr id_onCharacteristicWrite_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onCharacteristicWrite' and count(parameter)=2 and parameter[1][@type='android.bluetooth.BluetoothGatt'] and parameter[2][@type='android.bluetooth.BluetoothGattCharacteristic']]"
-		public unsafe void OnCharacteristicWrite (global::Android.Bluetooth.BluetoothGatt p0, global::Android.Bluetooth.BluetoothGattCharacteristic p1)
+		public unsafe void OnCharacteristicWrite (global::Android.Bluetooth.BluetoothGatt gatt, global::Android.Bluetooth.BluetoothGattCharacteristic characteristic)
 		{
 			if (id_onCharacteristicWrite_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_ == IntPtr.Zero)
 				id_onCharacteristicWrite_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_ = JNIEnv.GetMethodID (class_ref, "onCharacteristicWrite", "(Landroid/bluetooth/BluetoothGatt;Landroid/bluetooth/BluetoothGattCharacteristic;)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JValue (gatt == null ? IntPtr.Zero : ((global::Java.Lang.Object) gatt).Handle);
+			__args [1] = new JValue (characteristic == null ? IntPtr.Zero : ((global::Java.Lang.Object) characteristic).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onCharacteristicWrite_Landroid_bluetooth_BluetoothGatt_Landroid_bluetooth_BluetoothGattCharacteristic_, __args);
 		}
 		
@@ -222,21 +222,21 @@ namespace NO.Nordicsemi.Android.Ble {
 			return cb_onDeviceConnected_Landroid_bluetooth_BluetoothDevice_;
 		}
 
-		static void n_OnDeviceConnected_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnDeviceConnected_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_device)
 		{
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothDevice p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnDeviceConnected (p0);
+			global::Android.Bluetooth.BluetoothDevice device = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_device, JniHandleOwnership.DoNotTransfer);
+			__this.OnDeviceConnected (device);
 		}
 		
 		IntPtr id_onDeviceConnected_Landroid_bluetooth_BluetoothDevice_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onDeviceConnected' and count(parameter)=1 and parameter[1][@type='android.bluetooth.BluetoothDevice']]"
-		public unsafe void OnDeviceConnected (global::Android.Bluetooth.BluetoothDevice p0)
+		public unsafe void OnDeviceConnected (global::Android.Bluetooth.BluetoothDevice device)
 		{
 			if (id_onDeviceConnected_Landroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 				id_onDeviceConnected_Landroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID (class_ref, "onDeviceConnected", "(Landroid/bluetooth/BluetoothDevice;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onDeviceConnected_Landroid_bluetooth_BluetoothDevice_, __args);
 		}
 		
@@ -248,21 +248,21 @@ namespace NO.Nordicsemi.Android.Ble {
 			return cb_onDeviceConnecting_Landroid_bluetooth_BluetoothDevice_;
 		}
 
-		static void n_OnDeviceConnecting_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnDeviceConnecting_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_device)
 		{
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothDevice p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnDeviceConnecting (p0);
+			global::Android.Bluetooth.BluetoothDevice device = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_device, JniHandleOwnership.DoNotTransfer);
+			__this.OnDeviceConnecting (device);
 		}
 		
 		IntPtr id_onDeviceConnecting_Landroid_bluetooth_BluetoothDevice_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onDeviceConnecting' and count(parameter)=1 and parameter[1][@type='android.bluetooth.BluetoothDevice']]"
-		public unsafe void OnDeviceConnecting (global::Android.Bluetooth.BluetoothDevice p0)
+		public unsafe void OnDeviceConnecting (global::Android.Bluetooth.BluetoothDevice device)
 		{
 			if (id_onDeviceConnecting_Landroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 				id_onDeviceConnecting_Landroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID (class_ref, "onDeviceConnecting", "(Landroid/bluetooth/BluetoothDevice;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onDeviceConnecting_Landroid_bluetooth_BluetoothDevice_, __args);
 		}
 		
@@ -274,21 +274,21 @@ namespace NO.Nordicsemi.Android.Ble {
 			return cb_onDeviceDisconnected_Landroid_bluetooth_BluetoothDevice_;
 		}
 
-		static void n_OnDeviceDisconnected_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnDeviceDisconnected_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_device)
 		{
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothDevice p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnDeviceDisconnected (p0);
+			global::Android.Bluetooth.BluetoothDevice device = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_device, JniHandleOwnership.DoNotTransfer);
+			__this.OnDeviceDisconnected (device);
 		}
 		
 		IntPtr id_onDeviceDisconnected_Landroid_bluetooth_BluetoothDevice_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onDeviceDisconnected' and count(parameter)=1 and parameter[1][@type='android.bluetooth.BluetoothDevice']]"
-		public unsafe void OnDeviceDisconnected (global::Android.Bluetooth.BluetoothDevice p0)
+		public unsafe void OnDeviceDisconnected (global::Android.Bluetooth.BluetoothDevice device)
 		{
 			if (id_onDeviceDisconnected_Landroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 				id_onDeviceDisconnected_Landroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID (class_ref, "onDeviceDisconnected", "(Landroid/bluetooth/BluetoothDevice;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onDeviceDisconnected_Landroid_bluetooth_BluetoothDevice_, __args);
 		}
 		
@@ -300,21 +300,21 @@ namespace NO.Nordicsemi.Android.Ble {
 			return cb_onDeviceDisconnecting_Landroid_bluetooth_BluetoothDevice_;
 		}
 
-		static void n_OnDeviceDisconnecting_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnDeviceDisconnecting_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_device)
 		{
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothDevice p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnDeviceDisconnecting (p0);
+			global::Android.Bluetooth.BluetoothDevice device = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_device, JniHandleOwnership.DoNotTransfer);
+			__this.OnDeviceDisconnecting (device);
 		}
 		
 		IntPtr id_onDeviceDisconnecting_Landroid_bluetooth_BluetoothDevice_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onDeviceDisconnecting' and count(parameter)=1 and parameter[1][@type='android.bluetooth.BluetoothDevice']]"
-		public unsafe void OnDeviceDisconnecting (global::Android.Bluetooth.BluetoothDevice p0)
+		public unsafe void OnDeviceDisconnecting (global::Android.Bluetooth.BluetoothDevice device)
 		{
 			if (id_onDeviceDisconnecting_Landroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 				id_onDeviceDisconnecting_Landroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID (class_ref, "onDeviceDisconnecting", "(Landroid/bluetooth/BluetoothDevice;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onDeviceDisconnecting_Landroid_bluetooth_BluetoothDevice_, __args);
 		}
 		
@@ -330,17 +330,17 @@ namespace NO.Nordicsemi.Android.Ble {
 		/// The int error code arrives as a plain value and needs no conversion. The message string
 		/// is copied into a managed string, and a null Java string becomes null.
 		/// </summary>
-		static void n_OnError_Landroid_bluetooth_BluetoothDevice_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2)
+		static void n_OnError_Landroid_bluetooth_BluetoothDevice_Ljava_lang_String_I (IntPtr jnienv, IntPtr native__this, IntPtr native_device, IntPtr native_message, int errorCode)
 		{
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothDevice p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_p0, JniHandleOwnership.DoNotTransfer);
-			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.OnError (p0, p1, p2);
+			global::Android.Bluetooth.BluetoothDevice device = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_device, JniHandleOwnership.DoNotTransfer);
+			string message = JNIEnv.GetString (native_message, JniHandleOwnership.DoNotTransfer);
+			__this.OnError (device, message, errorCode);
 		}
 		
 		IntPtr id_onError_Landroid_bluetooth_BluetoothDevice_Ljava_lang_String_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onError' and count(parameter)=3 and parameter[1][@type='android.bluetooth.BluetoothDevice'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int']]"
-		public unsafe void OnError (global::Android.Bluetooth.BluetoothDevice p0, string p1, int p2)
+		public unsafe void OnError (global::Android.Bluetooth.BluetoothDevice device, string message, int errorCode)
 		{
 			if (id_onError_Landroid_bluetooth_BluetoothDevice_Ljava_lang_String_I == IntPtr.Zero)
 				id_onError_Landroid_bluetooth_BluetoothDevice_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "onError", "(Landroid/bluetooth/BluetoothDevice;Ljava/lang/String;I)V");
@@ -348,13 +348,13 @@ namespace NO.Nordicsemi.Android.Ble {
 			// returns and is deleted afterwards; without the delete, repeated errors reported on a
 			// long-lived native thread would use up local reference slots. If CallVoidMethod
 			// throws, the delete is skipped.
-			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_message = JNIEnv.NewString (message);
 			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JValue (native_p1);
-			__args [2] = new JValue (p2);
+			__args [0] = new JValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
+			__args [1] = new JValue (native_message);
+			__args [2] = new JValue (errorCode);
 			JNIEnv.CallVoidMethod  (Handle, id_onError_Landroid_bluetooth_BluetoothDevice_Ljava_lang_String_I, __args);
-			JNIEnv.DeleteLocalRef (native_p1);
+			JNIEnv.DeleteLocalRef (native_message);
 		}
 		
 		static Delegate cb_onLinklossOccur_Landroid_bluetooth_BluetoothDevice_;
@@ -365,21 +365,21 @@ namespace NO.Nordicsemi.Android.Ble {
 			return cb_onLinklossOccur_Landroid_bluetooth_BluetoothDevice_;
 		}
 
-		static void n_OnLinklossOccur_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnLinklossOccur_Landroid_bluetooth_BluetoothDevice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_device)
 		{
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothDevice p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnLinklossOccur (p0);
+			global::Android.Bluetooth.BluetoothDevice device = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_device, JniHandleOwnership.DoNotTransfer);
+			__this.OnLinklossOccur (device);
 		}
 		
 		IntPtr id_onLinklossOccur_Landroid_bluetooth_BluetoothDevice_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onLinklossOccur' and count(parameter)=1 and parameter[1][@type='android.bluetooth.BluetoothDevice']]"
-		public unsafe void OnLinklossOccur (global::Android.Bluetooth.BluetoothDevice p0)
+		public unsafe void OnLinklossOccur (global::Android.Bluetooth.BluetoothDevice device)
 		{
 			if (id_onLinklossOccur_Landroid_bluetooth_BluetoothDevice_ == IntPtr.Zero)
 				id_onLinklossOccur_Landroid_bluetooth_BluetoothDevice_ = JNIEnv.GetMethodID (class_ref, "onLinklossOccur", "(Landroid/bluetooth/BluetoothDevice;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_onLinklossOccur_Landroid_bluetooth_BluetoothDevice_, __args);
 		}
 		
@@ -395,23 +395,23 @@ namespace NO.Nordicsemi.Android.Ble {
 		/// The JNI boolean parameter is marshaled straight to bool by the delegate signature, so
 		/// only the device needs a lookup.
 		/// </summary>
-		static void n_OnServicesDiscovered_Landroid_bluetooth_BluetoothDevice_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+		static void n_OnServicesDiscovered_Landroid_bluetooth_BluetoothDevice_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_device, bool optionalServicesFound)
 		{
 			 global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks __this = global::Java.Lang.Object.GetObject<global::NO.Nordicsemi.Android.Ble.IFLManagerCallbacks> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Bluetooth.BluetoothDevice p0 = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnServicesDiscovered (p0, p1);
+			global::Android.Bluetooth.BluetoothDevice device = global::Java.Lang.Object.GetObject<global::Android.Bluetooth.BluetoothDevice> (native_device, JniHandleOwnership.DoNotTransfer);
+			__this.OnServicesDiscovered (device, optionalServicesFound);
 		}
 		
 		IntPtr id_onServicesDiscovered_Landroid_bluetooth_BluetoothDevice_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='no.nordicsemi.android.ble']/interface[@name='FLManagerCallbacks']/method[@name='onServicesDiscovered' and count(parameter)=2 and parameter[1][@type='android.bluetooth.BluetoothDevice'] and parameter[2][@type='boolean']]"
-		public unsafe void OnServicesDiscovered (global::Android.Bluetooth.BluetoothDevice p0, bool p1)
+		public unsafe void OnServicesDiscovered (global::Android.Bluetooth.BluetoothDevice device, bool optionalServicesFound)
 		{
 			if (id_onServicesDiscovered_Landroid_bluetooth_BluetoothDevice_Z == IntPtr.Zero)
 				id_onServicesDiscovered_Landroid_bluetooth_BluetoothDevice_Z = JNIEnv.GetMethodID (class_ref, "onServicesDiscovered", "(Landroid/bluetooth/BluetoothDevice;Z)V");
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (device == null ? IntPtr.Zero : ((global::Java.Lang.Object) device).Handle);
 			// The bool goes straight into a JValue, which Java receives as its boolean argument.
-			__args [1] = new JValue (p1);
+			__args [1] = new JValue (optionalServicesFound);
 			JNIEnv.CallVoidMethod  (Handle, id_onServicesDiscovered_Landroid_bluetooth_BluetoothDevice_Z, __args);
 		}
 		
