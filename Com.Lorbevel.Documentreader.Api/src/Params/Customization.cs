@@ -13,20 +13,18 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 				// The key is the Java field name, a dot, then its JNI type descriptor. It must
 				// match the Java declaration exactly, or the field cannot be resolved on first
 				// access. A null Java field reads back as a null string.
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("activityIndicatorColor.Ljava/lang/String;", this).Handle;
 				// TransferLocalRef makes GetString delete the local reference after copying the
 				// text, so repeated reads do not fill the JNI local reference table.
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("activityIndicatorColor.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// NewString returns a new local reference, or IntPtr.Zero when value is null,
 				// which stores Java null in the field.
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
 					// Once set, the Java field holds its own reference to the string, so the local
 					// reference is no longer needed after this call.
-					_members.InstanceFields.SetValue ("activityIndicatorColor.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("activityIndicatorColor.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					// Runs even when SetValue throws, so a failed write still releases the local
 					// reference.
@@ -53,14 +51,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("cameraFrameActiveColor")]
 		public string CameraFrameActiveColor {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("cameraFrameActiveColor.Ljava/lang/String;", this).Handle;
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("cameraFrameActiveColor.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("cameraFrameActiveColor.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("cameraFrameActiveColor.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -83,14 +79,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("cameraFrameDefaultColor")]
 		public string CameraFrameDefaultColor {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("cameraFrameDefaultColor.Ljava/lang/String;", this).Handle;
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("cameraFrameDefaultColor.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("cameraFrameDefaultColor.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("cameraFrameDefaultColor.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -161,14 +155,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("multipageButtonBackgroundColor")]
 		public string MultipageButtonBackgroundColor {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("multipageButtonBackgroundColor.Ljava/lang/String;", this).Handle;
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("multipageButtonBackgroundColor.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("multipageButtonBackgroundColor.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("multipageButtonBackgroundColor.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -178,14 +170,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("resultStatusBackgroundColor")]
 		public string ResultStatusBackgroundColor {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("resultStatusBackgroundColor.Ljava/lang/String;", this).Handle;
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("resultStatusBackgroundColor.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("resultStatusBackgroundColor.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("resultStatusBackgroundColor.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -195,14 +185,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("resultStatusTextColor")]
 		public string ResultStatusTextColor {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("resultStatusTextColor.Ljava/lang/String;", this).Handle;
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("resultStatusTextColor.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("resultStatusTextColor.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("resultStatusTextColor.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -215,16 +203,14 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 				// GetObject returns the managed peer already bound to this Java object if one
 				// exists, otherwise a new wrapper, and null for a null field. It takes over the
 				// local reference.
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("resultStatusTextFont.Landroid/graphics/Typeface;", this).Handle;
-				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceFields.GetObjectValue ("resultStatusTextFont.Landroid/graphics/Typeface;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// ToLocalJniHandle makes a fresh local reference, or IntPtr.Zero for null.
 				// Deleting it below leaves the caller's Typeface and its handle untouched.
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("resultStatusTextFont.Landroid/graphics/Typeface;", this, __v);
+					_members.InstanceFields.SetValue ("resultStatusTextFont.Landroid/graphics/Typeface;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -302,14 +288,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("status")]
 		public string Status {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("status.Ljava/lang/String;", this).Handle;
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("status.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("status.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("status.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -333,14 +317,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("statusTextColor")]
 		public string StatusTextColor {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("statusTextColor.Ljava/lang/String;", this).Handle;
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("statusTextColor.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("statusTextColor.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("statusTextColor.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -351,14 +333,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("statusTextFont")]
 		public global::Android.Graphics.Typeface StatusTextFont {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("statusTextFont.Landroid/graphics/Typeface;", this).Handle;
-				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Typeface> (_members.InstanceFields.GetObjectValue ("statusTextFont.Landroid/graphics/Typeface;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("statusTextFont.Landroid/graphics/Typeface;", this, __v);
+					_members.InstanceFields.SetValue ("statusTextFont.Landroid/graphics/Typeface;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -379,14 +359,12 @@ namespace Com.Lorbevel.Documentreader.Api.Params {
 		[Register ("tintColor")]
 		public string TintColor {
 			get {
-				IntPtr __ret = _members.InstanceFields.GetObjectValue ("tintColor.Ljava/lang/String;", this).Handle;
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("tintColor.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					JniObjectReference __v = new JniObjectReference (native_value);
-					_members.InstanceFields.SetValue ("tintColor.Ljava/lang/String;", this, __v);
+					_members.InstanceFields.SetValue ("tintColor.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					JNIEnv.DeleteLocalRef (native_value);
 				}

@@ -22,11 +22,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				// NewString makes a local reference that the field no longer needs once stored.
 				// The finally releases it even when SetValue throws, so repeated sets do not fill
 				// the local reference table.
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("caption.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("caption.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -38,11 +38,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("description.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("description.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("description.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -54,11 +54,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("name.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("name.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("name.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -17,13 +17,13 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("caption.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("caption.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("caption.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
 					// This releases the temporary string reference whether or not the store
 					// succeeds.
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -35,11 +35,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("description.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("description.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("description.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -127,11 +127,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("name.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("name.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("name.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -18,11 +18,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("fieldName.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("fieldName.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("fieldName.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -69,10 +69,10 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 		public global::System.Collections.IList Values {
 			get {
 				// The Java field is declared as ArrayList, and the key must keep that exact type.
-				var __ret = _members.InstanceFields.GetObjectValue ("values.Ljava/util/ArrayList;", this);
+				var __v = _members.InstanceFields.GetObjectValue ("values.Ljava/util/ArrayList;", this);
 				// The IList wraps the Java list itself, so changes made through it reach the Java
 				// object. Elements come back as untyped Java objects.
-				return global::Android.Runtime.JavaList.FromJniHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// This converts the managed list to a Java list local reference, which the finally

@@ -14,10 +14,10 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 		public global::System.Collections.IList Fields {
 			get {
 				// The Java field type is ArrayList, and the key must match it.
-				var __ret = _members.InstanceFields.GetObjectValue ("fields.Ljava/util/ArrayList;", this);
+				var __v = _members.InstanceFields.GetObjectValue ("fields.Ljava/util/ArrayList;", this);
 				// Each read gives a new wrapper over the same Java list. Edits through the wrapper
 				// change the list held by this result.
-				return global::Android.Runtime.JavaList.FromJniHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList.FromJniHandle (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The managed list becomes a Java list local reference, released after the field

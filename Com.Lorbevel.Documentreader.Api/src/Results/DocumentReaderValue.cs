@@ -16,8 +16,8 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 			get {
 				// The key names android.graphics.Rect. The Java Rect is mutable, so changing the
 				// returned wrapper changes the rectangle this field holds.
-				var __ret = _members.InstanceFields.GetObjectValue ("boundRect.Landroid/graphics/Rect;", this);
-				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+				var __v = _members.InstanceFields.GetObjectValue ("boundRect.Landroid/graphics/Rect;", this);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Rect> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// This produces a local reference for the Rect, released once the field stores it.
@@ -35,10 +35,10 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 		public global::System.Collections.IDictionary Comparison {
 			get {
 				// The Java field type is HashMap, and the key must keep it.
-				var __ret = _members.InstanceFields.GetObjectValue ("comparison.Ljava/util/HashMap;", this);
+				var __v = _members.InstanceFields.GetObjectValue ("comparison.Ljava/util/HashMap;", this);
 				// The IDictionary wraps the Java map itself, so its keys and values come back as
 				// untyped Java objects, and edits reach the map.
-				return global::Android.Runtime.JavaDictionary.FromJniHandle (__ret.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaDictionary.FromJniHandle (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				// The managed dictionary is converted to a Java map local reference, which is
@@ -59,11 +59,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("originalValue.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("originalValue.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("originalValue.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -102,11 +102,11 @@ namespace Com.Lorbevel.Documentreader.Api.Results
 				return JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("value.Ljava/lang/String;", this).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("value.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("value.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				} finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

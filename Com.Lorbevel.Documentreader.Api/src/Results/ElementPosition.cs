@@ -65,7 +65,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results {
 			// Passing the runtime type lets a managed subclass be created through its own Java
 			// type. The handle is set before FinishCreateInstance so callbacks from the Java
 			// constructor find this peer.
-			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
@@ -95,8 +95,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results {
 			__args [0] = new JniArgumentValue ((@object == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 			// TransferLocalRef gives the returned wrapper ownership of the local ref. A null
 			// result from Java yields null.
-			global::Com.Lorbevel.Documentreader.Api.Results.ElementPosition __ret = global::Java.Lang.Object.GetObject<global::Com.Lorbevel.Documentreader.Api.Results.ElementPosition> (_members.StaticMethods.InvokeObjectMethod ("fromJson.(Lorg/json/JSONObject;)Lcom/lorbevel/documentreader/api/results/ElementPosition;", __args).Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.Lorbevel.Documentreader.Api.Results.ElementPosition> (_members.StaticMethods.InvokeObjectMethod ("fromJson.(Lorg/json/JSONObject;)Lcom/lorbevel/documentreader/api/results/ElementPosition;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("center")]

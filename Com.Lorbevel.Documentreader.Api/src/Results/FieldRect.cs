@@ -22,7 +22,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results {
 
 			// The handle is set before FinishCreateInstance so the Java constructor can reach this
 			// peer.
-			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}

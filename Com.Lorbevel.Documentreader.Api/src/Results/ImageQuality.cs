@@ -23,7 +23,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
@@ -51,8 +51,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results {
 			// the Java fromJson.
 			__args [0] = new JniArgumentValue ((@object == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
 			// Ownership of the returned local ref passes to the wrapper.
-			global::Com.Lorbevel.Documentreader.Api.Results.ImageQuality __ret = global::Java.Lang.Object.GetObject<global::Com.Lorbevel.Documentreader.Api.Results.ImageQuality> (_members.StaticMethods.InvokeObjectMethod ("fromJson.(Lorg/json/JSONObject;)Lcom/lorbevel/documentreader/api/results/ImageQuality;", __args).Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.Lorbevel.Documentreader.Api.Results.ImageQuality> (_members.StaticMethods.InvokeObjectMethod ("fromJson.(Lorg/json/JSONObject;)Lcom/lorbevel/documentreader/api/results/ImageQuality;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("featureType")]

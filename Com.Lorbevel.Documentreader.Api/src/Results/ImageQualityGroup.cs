@@ -20,7 +20,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((global::Java.Lang.Object) this).GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
@@ -44,8 +44,7 @@ namespace Com.Lorbevel.Documentreader.Api.Results {
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((@object == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @object).Handle);
-			global::Com.Lorbevel.Documentreader.Api.Results.ImageQualityGroup __ret = global::Java.Lang.Object.GetObject<global::Com.Lorbevel.Documentreader.Api.Results.ImageQualityGroup> (_members.StaticMethods.InvokeObjectMethod ("fromJson.(Lorg/json/JSONObject;)Lcom/lorbevel/documentreader/api/results/ImageQualityGroup;", __args).Handle, JniHandleOwnership.TransferLocalRef);
-			return __ret;
+			return global::Java.Lang.Object.GetObject<global::Com.Lorbevel.Documentreader.Api.Results.ImageQualityGroup> (_members.StaticMethods.InvokeObjectMethod ("fromJson.(Lorg/json/JSONObject;)Lcom/lorbevel/documentreader/api/results/ImageQualityGroup;", __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>

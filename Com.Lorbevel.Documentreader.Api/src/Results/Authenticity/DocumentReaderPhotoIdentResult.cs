@@ -168,10 +168,10 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Authenticity {
 			if (Handle != IntPtr.Zero)
 				return;
 
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle is bound before FinishCreateInstance runs the Java constructor, so a
 			// callback from that constructor finds this peer.
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 	}

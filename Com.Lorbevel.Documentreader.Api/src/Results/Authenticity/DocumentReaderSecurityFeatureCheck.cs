@@ -57,8 +57,8 @@ namespace Com.Lorbevel.Documentreader.Api.Results.Authenticity {
 
 			// Passing GetType() rather than this class lets a managed subclass construct its own
 			// Java class.
-			JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
